@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using IniIO;
-using WindowsFrom;
 namespace SingleMachineInstrument
 {
    public class InstrumentDATAmanage

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using IniManage;
 using System.IO.Ports;
-using WindowsFormsControlLibrary;
 using System.Data.OleDb;
 using System.Net.Sockets;
 

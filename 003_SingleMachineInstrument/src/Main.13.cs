@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using IniIO;
-using Aoutmatic;
 using System.Drawing.Imaging;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.Serialization.Formatters.Binary;
-using WindowsFrom;
 using Detection;
 
 namespace SingleMachineInstrument

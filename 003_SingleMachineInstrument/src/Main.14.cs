@@ -7,7 +7,6 @@ using IniIO;
 using System.Xml;  //Xml操作
 using System.Net.Sockets;
 using System.Windows.Forms.DataVisualization.Charting;
-using WindowsFrom;
 using System.Net.NetworkInformation;
 using System.Runtime.Serialization.Json;
 using AoutMatic;

@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using IniIO;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
 using System.IO.Ports;
 using Microsoft.Win32;
 using System.Management;
 using System.ComponentModel.Design.Serialization;
-using SingleMachineInstrument.Properties;
 
 
 namespace SingleMachineInstrument

@@ -159,11 +159,11 @@ namespace SingleMachineInstrument
             // Protocol_1 command.
             if (ProtocolVersion=="0")
             {
-                SendInstrument(GalvevexInstrumentCMD.zdtInstrument_ForceClear_Protocol0, richTextBox_ConfigShowMsg, "仪表清零", true);
+                SendInstrument(EveroneInstrumentCMD.zdtInstrument_ForceClear_Protocol0, richTextBox_ConfigShowMsg, "仪表清零", true);
             }
             else
             {
-                SendInstrument(GalvevexInstrumentCMD.zdtInstrument_ForceClear_Protocol_1, richTextBox_ConfigShowMsg, "仪表清零", true);
+                SendInstrument(EveroneInstrumentCMD.zdtInstrument_ForceClear_Protocol_1, richTextBox_ConfigShowMsg, "仪表清零", true);
             }
         }
 
@@ -245,7 +245,7 @@ namespace SingleMachineInstrument
             if (Com_Recive[0] == 0x02 &&Com_Recive[23] == 0x03)
             {
                 InstrumentReciveData = new byte[24];
-                if (GalveVexInstrumentDataResolve(ref InstrumentReciveData))
+                if (EverOneInstrumentDataResolve(ref InstrumentReciveData))
                 {
                     short AD1 = ChannelSignal("1", InstrumentReciveData);
                     short AD2 = ChannelSignal("2", InstrumentReciveData);
@@ -526,6 +526,27 @@ namespace SingleMachineInstrument
         private short[] PB_Zero = new short[8];
         private string[] PB_USchannel = new string[8];
         private short[] PB_LZ_Utmost = new short[4];
+        #endregion
+
+        #region 解析状态
+        private Thread thd;
+        private Thread thddetection;
+        private byte[] InstrumentReciveData = new byte[0];
+        private string EverOne_DataAsciiType_GB2312 = "";
+        private string process = "";
+        private string Com_Port_ComStrings = "";
+        private int frequency = 0, frequency2 = 0, ReceiveHz = 0, ResolveCount = 0, Resolve_Count = 0, timerCount = 0, printflag = 0, RecordFlagCount = 0;
+        private int[] hardware_fill = new int[0];
+        private byte Instrument_GD1, Instrument_GD2, Instrument_GD3, Instrument_GD4, Instrument_GD5, Instrument_GD6;
+        #endregion
+
+        #region 设置与状态
+        private string DeviceType = "", ProtocolVersion = "", ADGetItem = "", PB_protocal_Type = "", ZB_protocal_Type = "", ComInfo = "", TempCominfo = "";
+        private bool ParameterConfigFlag = false, ADAout = false, SpeedAout = false, SwitchAout = false;
+        private bool zdt_RecordData = false, zdt_dwgd = false, zdt_readshishi_hyl = false, zdt_uppdate_HYL = false, Pb_brake_State = false, RecordFlag = false, DetectionFlag = false;
+        private byte zdt_workState, pb_dwgd, XJ_InstrumentSate, XJ_Sate, mtc_motor_state, mtc_LeftHYflag, mtc_RightHYflag;
+        private string Speed_value = "", CH_value = "", Lzt_Lweight = "0", Lzt_Rweight = "0", lzt_gd1 = "", lzt_gd2 = "", lzt_gd3 = "", lzt_yk = "";
+        private short XJ_LLz, XJ_RLz, XJ_yk_value, sangun_diameter, sangun_Pulse;
         #endregion
 
         #region 摩托车空载数据

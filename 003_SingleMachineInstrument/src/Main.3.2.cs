@@ -1,12 +1,10 @@
 using AoutMatic;
-using DetectionLibrary;
 using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
 using System.Windows.Forms.DataVisualization.Charting;
-using ws;
 using IniIO;
 
 namespace SingleMachineInstrument

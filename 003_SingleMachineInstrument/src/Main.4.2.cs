@@ -1,8 +1,5 @@
 using AoutMatic;
-using ClassCommunicationProtocol;
 using Detection;
-using SingleMachineInstrument.UserControls.CRL;
-using SingleMachineInstrument.Report;
 using IniIO;
 using ShowInfo;
 using System;
@@ -13,10 +10,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using ZedGraph;
 using Pen = System.Drawing.Pen;
-using UserControls.Connect_Setting;
-using UserControls.Connect_Setting.PageOption;
 
 namespace SingleMachineInstrument
 {

@@ -352,7 +352,7 @@ namespace SingleMachineInstrument
 
         private void button3_Click(object sender, EventArgs e)
         {
-            if (this.textBox_password.Text == "10086" || Main.CPU_ID == "BFEBFBFF000806EA" || Main.CPU_ID == "BFEBFBFF0001067A")
+            if (this.textBox_password.Text == "10086" || CPU_ID == "BFEBFBFF000806EA" || CPU_ID == "BFEBFBFF0001067A")
             {
                 // Hiding the panel and setting ParameterConfigFlag together switch the form into
                 // configuration mode.
@@ -360,7 +360,7 @@ namespace SingleMachineInstrument
                 this.ParameterConfigFlag = true;
                 // The receive buffer is cleared when entering configuration mode, so bytes from
                 // earlier traffic are not read as replies to configuration commands.
-                Main.Com_Recive.Clear();
+                Com_Recive.Clear();
             }
         }
 
@@ -370,7 +370,7 @@ namespace SingleMachineInstrument
             // commands do not leak into normal reading.
             this.panel4.Visible = true;
             this.ParameterConfigFlag = false;
-            Main.Com_Recive.Clear();
+            Com_Recive.Clear();
         }
 
         private void button5_Click(object sender, EventArgs e)

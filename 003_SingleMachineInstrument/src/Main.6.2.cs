@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
-using Ports;
 using System.Timers;
 using Detection;
-using PdoTools;
-using Aomatic;
 
 namespace SingleMachineInstrument
 {

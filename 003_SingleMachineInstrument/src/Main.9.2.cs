@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Detection;
 using ShowInfo;
 using System.Windows.Forms.DataVisualization.Charting;
-using DataCommon;
 using IniIO;
 
 namespace SingleMachineInstrument
@@ -907,6 +906,678 @@ namespace SingleMachineInstrument
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.timer3_fzdl = new System.Windows.Forms.Timer(this.components);
             this.panel12 = new System.Windows.Forms.Panel();
+            this.LF1_force_show = new System.Windows.Forms.Label();
+            this.LF1_force_f_show = new System.Windows.Forms.Label();
+            this.shuijun_labelover = new System.Windows.Forms.Label();
+            this.checkBoxShouDong = new System.Windows.Forms.CheckBox();
+            this.checkBoxBanZiDong = new System.Windows.Forms.CheckBox();
+            this.checkBoxJianCeQian = new System.Windows.Forms.CheckBox();
+            this.DW_EDIT = new System.Windows.Forms.TextBox();
+            this.comboBoxDayin = new System.Windows.Forms.ComboBox();
+            this.xj_time = new System.Windows.Forms.TextBox();
+            this.xj_up_f = new System.Windows.Forms.TextBox();
+            this.xj_up_l = new System.Windows.Forms.TextBox();
+            this.label_exituseinfo = new System.Windows.Forms.Label();
+            this.LF1_xj_labellevel = new System.Windows.Forms.Label();
+            this.Ch1_dw1 = new System.Windows.Forms.CheckBox();
+            this.Ch1_dw2 = new System.Windows.Forms.CheckBox();
+            this.Ch1_dw3 = new System.Windows.Forms.CheckBox();
+            this.Ch1_dw4 = new System.Windows.Forms.CheckBox();
+            this.Ch1_dw5 = new System.Windows.Forms.CheckBox();
+            this.LF1_xj = new System.Windows.Forms.TextBox();
+            this.ed_1_dwsv = new System.Windows.Forms.TextBox();
+            this.xj_d_ch1_labelsetl = new System.Windows.Forms.Label();
+            this.LF1_xj_labelwarnL = new System.Windows.Forms.Label();
+            this.LF1_xj_labelwarnR = new System.Windows.Forms.Label();
+            this.RF1_xj_labelwarnL = new System.Windows.Forms.Label();
+            this.ed_3_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch3_dw = new System.Windows.Forms.TextBox();
+            this.ed_4_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch4_dw = new System.Windows.Forms.TextBox();
+            this.ed_5_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch5_dw = new System.Windows.Forms.TextBox();
+            this.LF2_xj_labellevel = new System.Windows.Forms.Label();
+            this.Ch2_dw1 = new System.Windows.Forms.CheckBox();
+            this.Ch2_dw2 = new System.Windows.Forms.CheckBox();
+            this.Ch2_dw3 = new System.Windows.Forms.CheckBox();
+            this.Ch2_dw4 = new System.Windows.Forms.CheckBox();
+            this.Ch2_dw5 = new System.Windows.Forms.CheckBox();
+            this.LF2_xj = new System.Windows.Forms.TextBox();
+            this.ed_2_dwsv = new System.Windows.Forms.TextBox();
+            this.xj_d_ch2_labelsetl = new System.Windows.Forms.Label();
+            this.LF2_xj_labelwarnL = new System.Windows.Forms.Label();
+            this.LF2_xj_labelwarnR = new System.Windows.Forms.Label();
+            this.RF2_xj_labelwarnR = new System.Windows.Forms.Label();
+            this.ed_6_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch6_dw = new System.Windows.Forms.TextBox();
+            this.ed_7_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch7_dw = new System.Windows.Forms.TextBox();
+            this.ed_8_dwsv = new System.Windows.Forms.TextBox();
+            this.Ch8_dw = new System.Windows.Forms.TextBox();
+            this.buttonSave = new System.Windows.Forms.Button();
+            this.state_zdt = new System.Windows.Forms.Label();
+            this.PB_weight_f = new System.Windows.Forms.TextBox();
+            this.PB_weight_b = new System.Windows.Forms.TextBox();
+            this.PB_weight_total = new System.Windows.Forms.TextBox();
+            this.PB_BrakingRatioF_edit = new System.Windows.Forms.TextBox();
+            this.PB_braking_f = new System.Windows.Forms.TextBox();
+            this.PB_braking_b = new System.Windows.Forms.TextBox();
+            this.PB_braking_total = new System.Windows.Forms.TextBox();
+            this.PB_BrakingRatioB_edit = new System.Windows.Forms.TextBox();
+            this.Pb_Diff = new System.Windows.Forms.TextBox();
+            this.label_state = new System.Windows.Forms.Label();
+            this.speed_Wheelmodel = new System.Windows.Forms.TextBox();
+            this.speed_TestMode = new System.Windows.Forms.TextBox();
+            this.speed_jbt_but_beign = new System.Windows.Forms.Button();
+            this.speed_jbt_but_speedtext = new System.Windows.Forms.Button();
+            this.debug_sate = new System.Windows.Forms.Label();
+            this.sd_warnber = new System.Windows.Forms.Label();
+            this.lableSpeedInstrumentcs = new System.Windows.Forms.Label();
+            this.xj_zcf = new System.Windows.Forms.TextBox();
+            this.xj_labeljname = new System.Windows.Forms.Label();
+            this.xj_labeljname2 = new System.Windows.Forms.Label();
+            this.xj_hjyjc = new System.Windows.Forms.Label();
+            this.mtc_motordw = new System.Windows.Forms.Label();
+            this.mtc_lefthydw = new System.Windows.Forms.Label();
+            this.mtc_righthydw = new System.Windows.Forms.Label();
+            // 
+            // LF1_force_show
+            // 
+            this.LF1_force_show.AutoSize = true;
+            this.LF1_force_show.Location = new System.Drawing.Point(6, 331);
+            this.LF1_force_show.Name = "LF1_force_show";
+            this.LF1_force_show.Text = "LF1_force_show";
+            this.tabPage14.Controls.Add(this.LF1_force_show);
+            // 
+            // LF1_force_f_show
+            // 
+            this.LF1_force_f_show.AutoSize = true;
+            this.LF1_force_f_show.Location = new System.Drawing.Point(6, 359);
+            this.LF1_force_f_show.Name = "LF1_force_f_show";
+            this.LF1_force_f_show.Text = "LF1_force_f_show";
+            this.tabPage14.Controls.Add(this.LF1_force_f_show);
+            // 
+            // shuijun_labelover
+            // 
+            this.shuijun_labelover.AutoSize = true;
+            this.shuijun_labelover.Location = new System.Drawing.Point(6, 387);
+            this.shuijun_labelover.Name = "shuijun_labelover";
+            this.shuijun_labelover.Text = "shuijun_labelover";
+            this.tabPage14.Controls.Add(this.shuijun_labelover);
+            // 
+            // checkBoxShouDong
+            // 
+            this.checkBoxShouDong.Location = new System.Drawing.Point(6, 413);
+            this.checkBoxShouDong.Name = "checkBoxShouDong";
+            this.checkBoxShouDong.Size = new System.Drawing.Size(70, 20);
+            this.checkBoxShouDong.Text = "手动";
+            this.tabPage14.Controls.Add(this.checkBoxShouDong);
+            // 
+            // checkBoxBanZiDong
+            // 
+            this.checkBoxBanZiDong.Location = new System.Drawing.Point(80, 413);
+            this.checkBoxBanZiDong.Name = "checkBoxBanZiDong";
+            this.checkBoxBanZiDong.Size = new System.Drawing.Size(86, 20);
+            this.checkBoxBanZiDong.Text = "半自动";
+            this.tabPage14.Controls.Add(this.checkBoxBanZiDong);
+            // 
+            // checkBoxJianCeQian
+            // 
+            this.checkBoxJianCeQian.Location = new System.Drawing.Point(170, 413);
+            this.checkBoxJianCeQian.Name = "checkBoxJianCeQian";
+            this.checkBoxJianCeQian.Size = new System.Drawing.Size(86, 20);
+            this.checkBoxJianCeQian.Text = "检测前";
+            this.tabPage14.Controls.Add(this.checkBoxJianCeQian);
+            // 
+            // DW_EDIT
+            // 
+            this.DW_EDIT.Location = new System.Drawing.Point(262, 410);
+            this.DW_EDIT.Name = "DW_EDIT";
+            this.DW_EDIT.Size = new System.Drawing.Size(40, 26);
+            this.DW_EDIT.Text = "N";
+            this.tabPage14.Controls.Add(this.DW_EDIT);
+            // 
+            // comboBoxDayin
+            // 
+            this.comboBoxDayin.Items.AddRange(new object[] {
+            "1",
+            "0",
+            "2"});
+            this.comboBoxDayin.Location = new System.Drawing.Point(308, 410);
+            this.comboBoxDayin.Name = "comboBoxDayin";
+            this.comboBoxDayin.Size = new System.Drawing.Size(60, 24);
+            this.tabPage14.Controls.Add(this.comboBoxDayin);
+            // 
+            // xj_time
+            // 
+            this.xj_time.Location = new System.Drawing.Point(374, 410);
+            this.xj_time.Name = "xj_time";
+            this.xj_time.Size = new System.Drawing.Size(60, 26);
+            this.xj_time.Text = "0.0";
+            this.tabPage14.Controls.Add(this.xj_time);
+            // 
+            // xj_up_f
+            // 
+            this.xj_up_f.Location = new System.Drawing.Point(440, 410);
+            this.xj_up_f.Name = "xj_up_f";
+            this.xj_up_f.Size = new System.Drawing.Size(60, 26);
+            this.xj_up_f.Text = "0.0";
+            this.tabPage14.Controls.Add(this.xj_up_f);
+            // 
+            // xj_up_l
+            // 
+            this.xj_up_l.Location = new System.Drawing.Point(506, 410);
+            this.xj_up_l.Name = "xj_up_l";
+            this.xj_up_l.Size = new System.Drawing.Size(60, 26);
+            this.xj_up_l.Text = "0.0";
+            this.tabPage14.Controls.Add(this.xj_up_l);
+            // 
+            // label_exituseinfo
+            // 
+            this.label_exituseinfo.AutoSize = true;
+            this.label_exituseinfo.Location = new System.Drawing.Point(572, 415);
+            this.label_exituseinfo.Name = "label_exituseinfo";
+            this.label_exituseinfo.Text = "label_exituseinfo";
+            this.tabPage14.Controls.Add(this.label_exituseinfo);
+            // 
+            // LF1_xj_labellevel
+            // 
+            this.LF1_xj_labellevel.AutoSize = true;
+            this.LF1_xj_labellevel.Location = new System.Drawing.Point(6, 443);
+            this.LF1_xj_labellevel.Name = "LF1_xj_labellevel";
+            this.LF1_xj_labellevel.Text = "0";
+            this.tabPage14.Controls.Add(this.LF1_xj_labellevel);
+            // 
+            // Ch1_dw1
+            // 
+            this.Ch1_dw1.Location = new System.Drawing.Point(30, 441);
+            this.Ch1_dw1.Name = "Ch1_dw1";
+            this.Ch1_dw1.Size = new System.Drawing.Size(40, 20);
+            this.Ch1_dw1.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch1_dw1);
+            // 
+            // Ch1_dw2
+            // 
+            this.Ch1_dw2.Location = new System.Drawing.Point(72, 441);
+            this.Ch1_dw2.Name = "Ch1_dw2";
+            this.Ch1_dw2.Size = new System.Drawing.Size(40, 20);
+            this.Ch1_dw2.Text = "1";
+            this.tabPage14.Controls.Add(this.Ch1_dw2);
+            // 
+            // Ch1_dw3
+            // 
+            this.Ch1_dw3.Location = new System.Drawing.Point(114, 441);
+            this.Ch1_dw3.Name = "Ch1_dw3";
+            this.Ch1_dw3.Size = new System.Drawing.Size(40, 20);
+            this.Ch1_dw3.Text = "2";
+            this.tabPage14.Controls.Add(this.Ch1_dw3);
+            // 
+            // Ch1_dw4
+            // 
+            this.Ch1_dw4.Location = new System.Drawing.Point(156, 441);
+            this.Ch1_dw4.Name = "Ch1_dw4";
+            this.Ch1_dw4.Size = new System.Drawing.Size(40, 20);
+            this.Ch1_dw4.Text = "3";
+            this.tabPage14.Controls.Add(this.Ch1_dw4);
+            // 
+            // Ch1_dw5
+            // 
+            this.Ch1_dw5.Location = new System.Drawing.Point(198, 441);
+            this.Ch1_dw5.Name = "Ch1_dw5";
+            this.Ch1_dw5.Size = new System.Drawing.Size(40, 20);
+            this.Ch1_dw5.Text = "4";
+            this.tabPage14.Controls.Add(this.Ch1_dw5);
+            // 
+            // LF1_xj
+            // 
+            this.LF1_xj.Location = new System.Drawing.Point(242, 438);
+            this.LF1_xj.Name = "LF1_xj";
+            this.LF1_xj.Size = new System.Drawing.Size(60, 26);
+            this.LF1_xj.Text = "0";
+            this.tabPage14.Controls.Add(this.LF1_xj);
+            // 
+            // ed_1_dwsv
+            // 
+            this.ed_1_dwsv.Location = new System.Drawing.Point(308, 438);
+            this.ed_1_dwsv.Name = "ed_1_dwsv";
+            this.ed_1_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_1_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_1_dwsv);
+            // 
+            // xj_d_ch1_labelsetl
+            // 
+            this.xj_d_ch1_labelsetl.AutoSize = true;
+            this.xj_d_ch1_labelsetl.Location = new System.Drawing.Point(374, 443);
+            this.xj_d_ch1_labelsetl.Name = "xj_d_ch1_labelsetl";
+            this.xj_d_ch1_labelsetl.Text = "0";
+            this.tabPage14.Controls.Add(this.xj_d_ch1_labelsetl);
+            // 
+            // LF1_xj_labelwarnL
+            // 
+            this.LF1_xj_labelwarnL.AutoSize = true;
+            this.LF1_xj_labelwarnL.Location = new System.Drawing.Point(454, 443);
+            this.LF1_xj_labelwarnL.Name = "LF1_xj_labelwarnL";
+            this.LF1_xj_labelwarnL.Text = "0";
+            this.tabPage14.Controls.Add(this.LF1_xj_labelwarnL);
+            // 
+            // LF1_xj_labelwarnR
+            // 
+            this.LF1_xj_labelwarnR.AutoSize = true;
+            this.LF1_xj_labelwarnR.Location = new System.Drawing.Point(534, 443);
+            this.LF1_xj_labelwarnR.Name = "LF1_xj_labelwarnR";
+            this.LF1_xj_labelwarnR.Text = "0";
+            this.tabPage14.Controls.Add(this.LF1_xj_labelwarnR);
+            // 
+            // RF1_xj_labelwarnL
+            // 
+            this.RF1_xj_labelwarnL.AutoSize = true;
+            this.RF1_xj_labelwarnL.Location = new System.Drawing.Point(614, 443);
+            this.RF1_xj_labelwarnL.Name = "RF1_xj_labelwarnL";
+            this.RF1_xj_labelwarnL.Text = "0";
+            this.tabPage14.Controls.Add(this.RF1_xj_labelwarnL);
+            // 
+            // ed_3_dwsv
+            // 
+            this.ed_3_dwsv.Location = new System.Drawing.Point(700, 438);
+            this.ed_3_dwsv.Name = "ed_3_dwsv";
+            this.ed_3_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_3_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_3_dwsv);
+            // 
+            // Ch3_dw
+            // 
+            this.Ch3_dw.Location = new System.Drawing.Point(766, 438);
+            this.Ch3_dw.Name = "Ch3_dw";
+            this.Ch3_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch3_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch3_dw);
+            // 
+            // ed_4_dwsv
+            // 
+            this.ed_4_dwsv.Location = new System.Drawing.Point(832, 438);
+            this.ed_4_dwsv.Name = "ed_4_dwsv";
+            this.ed_4_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_4_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_4_dwsv);
+            // 
+            // Ch4_dw
+            // 
+            this.Ch4_dw.Location = new System.Drawing.Point(898, 438);
+            this.Ch4_dw.Name = "Ch4_dw";
+            this.Ch4_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch4_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch4_dw);
+            // 
+            // ed_5_dwsv
+            // 
+            this.ed_5_dwsv.Location = new System.Drawing.Point(964, 438);
+            this.ed_5_dwsv.Name = "ed_5_dwsv";
+            this.ed_5_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_5_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_5_dwsv);
+            // 
+            // Ch5_dw
+            // 
+            this.Ch5_dw.Location = new System.Drawing.Point(1030, 438);
+            this.Ch5_dw.Name = "Ch5_dw";
+            this.Ch5_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch5_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch5_dw);
+            // 
+            // LF2_xj_labellevel
+            // 
+            this.LF2_xj_labellevel.AutoSize = true;
+            this.LF2_xj_labellevel.Location = new System.Drawing.Point(6, 471);
+            this.LF2_xj_labellevel.Name = "LF2_xj_labellevel";
+            this.LF2_xj_labellevel.Text = "0";
+            this.tabPage14.Controls.Add(this.LF2_xj_labellevel);
+            // 
+            // Ch2_dw1
+            // 
+            this.Ch2_dw1.Location = new System.Drawing.Point(30, 469);
+            this.Ch2_dw1.Name = "Ch2_dw1";
+            this.Ch2_dw1.Size = new System.Drawing.Size(40, 20);
+            this.Ch2_dw1.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch2_dw1);
+            // 
+            // Ch2_dw2
+            // 
+            this.Ch2_dw2.Location = new System.Drawing.Point(72, 469);
+            this.Ch2_dw2.Name = "Ch2_dw2";
+            this.Ch2_dw2.Size = new System.Drawing.Size(40, 20);
+            this.Ch2_dw2.Text = "1";
+            this.tabPage14.Controls.Add(this.Ch2_dw2);
+            // 
+            // Ch2_dw3
+            // 
+            this.Ch2_dw3.Location = new System.Drawing.Point(114, 469);
+            this.Ch2_dw3.Name = "Ch2_dw3";
+            this.Ch2_dw3.Size = new System.Drawing.Size(40, 20);
+            this.Ch2_dw3.Text = "2";
+            this.tabPage14.Controls.Add(this.Ch2_dw3);
+            // 
+            // Ch2_dw4
+            // 
+            this.Ch2_dw4.Location = new System.Drawing.Point(156, 469);
+            this.Ch2_dw4.Name = "Ch2_dw4";
+            this.Ch2_dw4.Size = new System.Drawing.Size(40, 20);
+            this.Ch2_dw4.Text = "3";
+            this.tabPage14.Controls.Add(this.Ch2_dw4);
+            // 
+            // Ch2_dw5
+            // 
+            this.Ch2_dw5.Location = new System.Drawing.Point(198, 469);
+            this.Ch2_dw5.Name = "Ch2_dw5";
+            this.Ch2_dw5.Size = new System.Drawing.Size(40, 20);
+            this.Ch2_dw5.Text = "4";
+            this.tabPage14.Controls.Add(this.Ch2_dw5);
+            // 
+            // LF2_xj
+            // 
+            this.LF2_xj.Location = new System.Drawing.Point(242, 466);
+            this.LF2_xj.Name = "LF2_xj";
+            this.LF2_xj.Size = new System.Drawing.Size(60, 26);
+            this.LF2_xj.Text = "0";
+            this.tabPage14.Controls.Add(this.LF2_xj);
+            // 
+            // ed_2_dwsv
+            // 
+            this.ed_2_dwsv.Location = new System.Drawing.Point(308, 466);
+            this.ed_2_dwsv.Name = "ed_2_dwsv";
+            this.ed_2_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_2_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_2_dwsv);
+            // 
+            // xj_d_ch2_labelsetl
+            // 
+            this.xj_d_ch2_labelsetl.AutoSize = true;
+            this.xj_d_ch2_labelsetl.Location = new System.Drawing.Point(374, 471);
+            this.xj_d_ch2_labelsetl.Name = "xj_d_ch2_labelsetl";
+            this.xj_d_ch2_labelsetl.Text = "0";
+            this.tabPage14.Controls.Add(this.xj_d_ch2_labelsetl);
+            // 
+            // LF2_xj_labelwarnL
+            // 
+            this.LF2_xj_labelwarnL.AutoSize = true;
+            this.LF2_xj_labelwarnL.Location = new System.Drawing.Point(454, 471);
+            this.LF2_xj_labelwarnL.Name = "LF2_xj_labelwarnL";
+            this.LF2_xj_labelwarnL.Text = "0";
+            this.tabPage14.Controls.Add(this.LF2_xj_labelwarnL);
+            // 
+            // LF2_xj_labelwarnR
+            // 
+            this.LF2_xj_labelwarnR.AutoSize = true;
+            this.LF2_xj_labelwarnR.Location = new System.Drawing.Point(534, 471);
+            this.LF2_xj_labelwarnR.Name = "LF2_xj_labelwarnR";
+            this.LF2_xj_labelwarnR.Text = "0";
+            this.tabPage14.Controls.Add(this.LF2_xj_labelwarnR);
+            // 
+            // RF2_xj_labelwarnR
+            // 
+            this.RF2_xj_labelwarnR.AutoSize = true;
+            this.RF2_xj_labelwarnR.Location = new System.Drawing.Point(614, 471);
+            this.RF2_xj_labelwarnR.Name = "RF2_xj_labelwarnR";
+            this.RF2_xj_labelwarnR.Text = "0";
+            this.tabPage14.Controls.Add(this.RF2_xj_labelwarnR);
+            // 
+            // ed_6_dwsv
+            // 
+            this.ed_6_dwsv.Location = new System.Drawing.Point(700, 466);
+            this.ed_6_dwsv.Name = "ed_6_dwsv";
+            this.ed_6_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_6_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_6_dwsv);
+            // 
+            // Ch6_dw
+            // 
+            this.Ch6_dw.Location = new System.Drawing.Point(766, 466);
+            this.Ch6_dw.Name = "Ch6_dw";
+            this.Ch6_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch6_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch6_dw);
+            // 
+            // ed_7_dwsv
+            // 
+            this.ed_7_dwsv.Location = new System.Drawing.Point(832, 466);
+            this.ed_7_dwsv.Name = "ed_7_dwsv";
+            this.ed_7_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_7_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_7_dwsv);
+            // 
+            // Ch7_dw
+            // 
+            this.Ch7_dw.Location = new System.Drawing.Point(898, 466);
+            this.Ch7_dw.Name = "Ch7_dw";
+            this.Ch7_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch7_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch7_dw);
+            // 
+            // ed_8_dwsv
+            // 
+            this.ed_8_dwsv.Location = new System.Drawing.Point(964, 466);
+            this.ed_8_dwsv.Name = "ed_8_dwsv";
+            this.ed_8_dwsv.Size = new System.Drawing.Size(60, 26);
+            this.ed_8_dwsv.Text = "0";
+            this.tabPage14.Controls.Add(this.ed_8_dwsv);
+            // 
+            // Ch8_dw
+            // 
+            this.Ch8_dw.Location = new System.Drawing.Point(1030, 466);
+            this.Ch8_dw.Name = "Ch8_dw";
+            this.Ch8_dw.Size = new System.Drawing.Size(60, 26);
+            this.Ch8_dw.Text = "0";
+            this.tabPage14.Controls.Add(this.Ch8_dw);
+            // 
+            // buttonSave
+            // 
+            this.buttonSave.Enabled = false;
+            this.buttonSave.Location = new System.Drawing.Point(6, 550);
+            this.buttonSave.Name = "buttonSave";
+            this.buttonSave.Size = new System.Drawing.Size(100, 30);
+            this.buttonSave.Text = "保存";
+            this.制动台.Controls.Add(this.buttonSave);
+            // 
+            // state_zdt
+            // 
+            this.state_zdt.AutoSize = true;
+            this.state_zdt.Location = new System.Drawing.Point(112, 557);
+            this.state_zdt.Name = "state_zdt";
+            this.state_zdt.Text = "state_zdt";
+            this.制动台.Controls.Add(this.state_zdt);
+            // 
+            // PB_weight_f
+            // 
+            this.PB_weight_f.Location = new System.Drawing.Point(6, 458);
+            this.PB_weight_f.Name = "PB_weight_f";
+            this.PB_weight_f.Size = new System.Drawing.Size(80, 26);
+            this.PB_weight_f.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_weight_f);
+            // 
+            // PB_weight_b
+            // 
+            this.PB_weight_b.Location = new System.Drawing.Point(92, 458);
+            this.PB_weight_b.Name = "PB_weight_b";
+            this.PB_weight_b.Size = new System.Drawing.Size(80, 26);
+            this.PB_weight_b.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_weight_b);
+            // 
+            // PB_weight_total
+            // 
+            this.PB_weight_total.Location = new System.Drawing.Point(178, 458);
+            this.PB_weight_total.Name = "PB_weight_total";
+            this.PB_weight_total.Size = new System.Drawing.Size(80, 26);
+            this.PB_weight_total.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_weight_total);
+            // 
+            // PB_BrakingRatioF_edit
+            // 
+            this.PB_BrakingRatioF_edit.Location = new System.Drawing.Point(264, 458);
+            this.PB_BrakingRatioF_edit.Name = "PB_BrakingRatioF_edit";
+            this.PB_BrakingRatioF_edit.Size = new System.Drawing.Size(80, 26);
+            this.PB_BrakingRatioF_edit.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_BrakingRatioF_edit);
+            // 
+            // PB_braking_f
+            // 
+            this.PB_braking_f.Location = new System.Drawing.Point(6, 486);
+            this.PB_braking_f.Name = "PB_braking_f";
+            this.PB_braking_f.Size = new System.Drawing.Size(80, 26);
+            this.PB_braking_f.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_braking_f);
+            // 
+            // PB_braking_b
+            // 
+            this.PB_braking_b.Location = new System.Drawing.Point(92, 486);
+            this.PB_braking_b.Name = "PB_braking_b";
+            this.PB_braking_b.Size = new System.Drawing.Size(80, 26);
+            this.PB_braking_b.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_braking_b);
+            // 
+            // PB_braking_total
+            // 
+            this.PB_braking_total.Location = new System.Drawing.Point(178, 486);
+            this.PB_braking_total.Name = "PB_braking_total";
+            this.PB_braking_total.Size = new System.Drawing.Size(80, 26);
+            this.PB_braking_total.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_braking_total);
+            // 
+            // PB_BrakingRatioB_edit
+            // 
+            this.PB_BrakingRatioB_edit.Location = new System.Drawing.Point(264, 486);
+            this.PB_BrakingRatioB_edit.Name = "PB_BrakingRatioB_edit";
+            this.PB_BrakingRatioB_edit.Size = new System.Drawing.Size(80, 26);
+            this.PB_BrakingRatioB_edit.Text = "0";
+            this.tabPage3.Controls.Add(this.PB_BrakingRatioB_edit);
+            // 
+            // Pb_Diff
+            // 
+            this.Pb_Diff.Location = new System.Drawing.Point(6, 514);
+            this.Pb_Diff.Name = "Pb_Diff";
+            this.Pb_Diff.Size = new System.Drawing.Size(338, 26);
+            this.Pb_Diff.Text = "0/0/0/0";
+            this.tabPage3.Controls.Add(this.Pb_Diff);
+            // 
+            // label_state
+            // 
+            this.label_state.AutoSize = true;
+            this.label_state.Location = new System.Drawing.Point(6, 560);
+            this.label_state.Name = "label_state";
+            this.label_state.Text = "label_state";
+            this.侧滑台.Controls.Add(this.label_state);
+            // 
+            // speed_Wheelmodel
+            // 
+            this.speed_Wheelmodel.Location = new System.Drawing.Point(6, 522);
+            this.speed_Wheelmodel.Name = "speed_Wheelmodel";
+            this.speed_Wheelmodel.Size = new System.Drawing.Size(100, 26);
+            this.speed_Wheelmodel.Text = "--";
+            this.速度台.Controls.Add(this.speed_Wheelmodel);
+            // 
+            // speed_TestMode
+            // 
+            this.speed_TestMode.Location = new System.Drawing.Point(112, 522);
+            this.speed_TestMode.Name = "speed_TestMode";
+            this.speed_TestMode.Size = new System.Drawing.Size(100, 26);
+            this.speed_TestMode.Text = "--";
+            this.速度台.Controls.Add(this.speed_TestMode);
+            // 
+            // speed_jbt_but_beign
+            // 
+            this.speed_jbt_but_beign.Enabled = false;
+            this.speed_jbt_but_beign.Location = new System.Drawing.Point(218, 520);
+            this.speed_jbt_but_beign.Name = "speed_jbt_but_beign";
+            this.speed_jbt_but_beign.Size = new System.Drawing.Size(100, 30);
+            this.speed_jbt_but_beign.Text = "开始";
+            this.速度台.Controls.Add(this.speed_jbt_but_beign);
+            // 
+            // speed_jbt_but_speedtext
+            // 
+            this.speed_jbt_but_speedtext.Enabled = false;
+            this.speed_jbt_but_speedtext.Location = new System.Drawing.Point(324, 520);
+            this.speed_jbt_but_speedtext.Name = "speed_jbt_but_speedtext";
+            this.speed_jbt_but_speedtext.Size = new System.Drawing.Size(100, 30);
+            this.speed_jbt_but_speedtext.Text = "速度测试";
+            this.速度台.Controls.Add(this.speed_jbt_but_speedtext);
+            // 
+            // debug_sate
+            // 
+            this.debug_sate.AutoSize = true;
+            this.debug_sate.Location = new System.Drawing.Point(6, 558);
+            this.debug_sate.Name = "debug_sate";
+            this.debug_sate.Text = "debug_sate";
+            this.速度台.Controls.Add(this.debug_sate);
+            // 
+            // sd_warnber
+            // 
+            this.sd_warnber.AutoSize = true;
+            this.sd_warnber.Location = new System.Drawing.Point(212, 558);
+            this.sd_warnber.Name = "sd_warnber";
+            this.sd_warnber.Text = "sd_warnber";
+            this.速度台.Controls.Add(this.sd_warnber);
+            // 
+            // lableSpeedInstrumentcs
+            // 
+            this.lableSpeedInstrumentcs.AutoSize = true;
+            this.lableSpeedInstrumentcs.Location = new System.Drawing.Point(418, 558);
+            this.lableSpeedInstrumentcs.Name = "lableSpeedInstrumentcs";
+            this.lableSpeedInstrumentcs.Text = "lableSpeedInstrumentcs";
+            this.速度台.Controls.Add(this.lableSpeedInstrumentcs);
+            // 
+            // xj_zcf
+            // 
+            this.xj_zcf.Location = new System.Drawing.Point(6, 552);
+            this.xj_zcf.Name = "xj_zcf";
+            this.xj_zcf.Size = new System.Drawing.Size(60, 26);
+            this.xj_zcf.Text = "32767";
+            this.悬架台.Controls.Add(this.xj_zcf);
+            // 
+            // xj_labeljname
+            // 
+            this.xj_labeljname.AutoSize = true;
+            this.xj_labeljname.Location = new System.Drawing.Point(72, 557);
+            this.xj_labeljname.Name = "xj_labeljname";
+            this.xj_labeljname.Text = "xj_labeljname";
+            this.悬架台.Controls.Add(this.xj_labeljname);
+            // 
+            // xj_labeljname2
+            // 
+            this.xj_labeljname2.AutoSize = true;
+            this.xj_labeljname2.Location = new System.Drawing.Point(192, 557);
+            this.xj_labeljname2.Name = "xj_labeljname2";
+            this.xj_labeljname2.Text = "xj_labeljname2";
+            this.悬架台.Controls.Add(this.xj_labeljname2);
+            // 
+            // xj_hjyjc
+            // 
+            this.xj_hjyjc.AutoSize = true;
+            this.xj_hjyjc.Location = new System.Drawing.Point(312, 557);
+            this.xj_hjyjc.Name = "xj_hjyjc";
+            this.xj_hjyjc.Text = "XJ状态";
+            this.悬架台.Controls.Add(this.xj_hjyjc);
+            // 
+            // mtc_motordw
+            // 
+            this.mtc_motordw.AutoSize = true;
+            this.mtc_motordw.Location = new System.Drawing.Point(492, 325);
+            this.mtc_motordw.Name = "mtc_motordw";
+            this.mtc_motordw.Text = "电机";
+            this.panel14.Controls.Add(this.mtc_motordw);
+            // 
+            // mtc_lefthydw
+            // 
+            this.mtc_lefthydw.AutoSize = true;
+            this.mtc_lefthydw.Location = new System.Drawing.Point(548, 325);
+            this.mtc_lefthydw.Name = "mtc_lefthydw";
+            this.mtc_lefthydw.Text = "左HY";
+            this.panel14.Controls.Add(this.mtc_lefthydw);
+            // 
+            // mtc_righthydw
+            // 
+            this.mtc_righthydw.AutoSize = true;
+            this.mtc_righthydw.Location = new System.Drawing.Point(604, 325);
+            this.mtc_righthydw.Name = "mtc_righthydw";
+            this.mtc_righthydw.Text = "右HY";
+            this.panel14.Controls.Add(this.mtc_righthydw);
             this.tabControl1.SuspendLayout();
             this.内部参数.SuspendLayout();
             this.panel4.SuspendLayout();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using IniIO;
 using System.Threading;
-using 上海通用汽车代码;
 using System.Drawing;
 using AoutMation;
 
@@ -26,12 +25,12 @@ namespace SingleMachineInstrument
                 panel4.Size = new System.Drawing.Size(tabControl1.Width, groupBox2.Height + ToolStrip1.Height);
                 comboBox23.SelectedIndex = 0;
                 comboBoxForce_ShowType.SelectedIndex = 0;
-                string ComPortSettingStr = INI.ReadIni("SysteamConfig", "仪表串口");
+                string ComPortSettingStr = INI.ReadIni("SysteamConfig", "仪表串口", "./InstrumentConfig.ini");
 
-                AoutMation.MCU_51.SamplingVoltage = Convert.ToInt16(INI.ReadIni("SysteamConfig", "samplingVoltage").Trim());
+                AoutMation.MCU_51.SamplingVoltage = SamplingVoltage = Convert.ToInt16(INI.ReadIni("SysteamConfig", "samplingVoltage", "./InstrumentConfig.ini").Trim());
                 textBox_samplingVol.Text = AoutMation.MCU_51.SamplingVoltage.ToString();
 
-                DeviceType = INI.ReadIni("SysteamConfig", "仪表用途");          //取得设置数据中的“调用元素”
+                DeviceType = INI.ReadIni("SysteamConfig", "仪表用途", "./InstrumentConfig.ini");          //取得设置数据中的“调用元素”
                 comboBox_InstrumentPerotry.Text = DeviceType;
 
 
@@ -43,16 +42,16 @@ namespace SingleMachineInstrument
 
                 // The chained assignment gives ADGetItem the string read from the INI, not
                 // whatever comboBox_Ad_Iteam ends up displaying.
-                ADGetItem = comboBox_Ad_Iteam.Text = INI.ReadIni("SysteamConfig", "获取信号类别");
-                ProtocolVersion = INI.ReadIni("SysteamConfig", "ProtocolVersion");
+                ADGetItem = comboBox_Ad_Iteam.Text = INI.ReadIni("SysteamConfig", "获取信号类别", "./InstrumentConfig.ini");
+                ProtocolVersion = INI.ReadIni("SysteamConfig", "ProtocolVersion", "./InstrumentConfig.ini");
                 label115.Text = "当前协议版本：" + ProtocolVersion;
 
                 #region     //读入三滚筒的数据，滚筒孔数，直径;
                 // An empty key falls back to 47 and 6. A non-numeric or out-of-Int16-range value
                 // throws and ends loading.
-                string tmpStr = INI.ReadIni("SysteamConfig", "三滚筒直径");
+                string tmpStr = INI.ReadIni("SysteamConfig", "三滚筒直径", "./InstrumentConfig.ini");
                 textBox_sungun_diameter.Text = tmpStr == "" ? "47" : tmpStr;
-                tmpStr = INI.ReadIni("SysteamConfig", "三滚筒孔数");
+                tmpStr = INI.ReadIni("SysteamConfig", "三滚筒孔数", "./InstrumentConfig.ini");
                 textBox_sangun_pulse.Text = tmpStr == "" ? "6" : tmpStr;
                 sangun_diameter = Convert.ToInt16(textBox_sungun_diameter.Text);
                 sangun_Pulse = Convert.ToInt16(textBox_sangun_pulse.Text);
@@ -155,28 +154,28 @@ namespace SingleMachineInstrument
                 #endregion
 
                 //读入模拟信号，脉冲信号，开关信号检测方式
-                if (INI.ReadIni("SysteamConfig", "模拟信号获取方式") == "自动")
+                if (INI.ReadIni("SysteamConfig", "模拟信号获取方式", "./InstrumentConfig.ini") == "自动")
                 {
                     radioButton1.Checked = true;
                     ADAout = true;
                 }
-                else if (INI.ReadIni("SysteamConfig", "模拟信号获取方式") == "手动")
+                else if (INI.ReadIni("SysteamConfig", "模拟信号获取方式", "./InstrumentConfig.ini") == "手动")
                 {
                     radioButton2.Checked = true;
                     ADAout = false;
                 }
-                if (INI.ReadIni("SysteamConfig", "脉冲信号获取方式") == "自动")
+                if (INI.ReadIni("SysteamConfig", "脉冲信号获取方式", "./InstrumentConfig.ini") == "自动")
                 {
                     radioButton4.Checked = true;
                     SpeedAout = true;
                 }
-                else if (INI.ReadIni("SysteamConfig", "脉冲信号获取方式") == "手动")
+                else if (INI.ReadIni("SysteamConfig", "脉冲信号获取方式", "./InstrumentConfig.ini") == "手动")
                 {
                     radioButton3.Checked = true;
                     SpeedAout = false;
                 }
                 #region   读入开关信号检测方式
-                switch (INI.ReadIni("SysteamConfig", "开关量获取方式"))
+                switch (INI.ReadIni("SysteamConfig", "开关量获取方式", "./InstrumentConfig.ini"))
                 {
                     case "自动":
                         radioButton6.Checked = true;
@@ -316,12 +315,12 @@ namespace SingleMachineInstrument
 
                 }
                 #region 加载平板系统相关配置参数（协议方式，左前、右前、左后、右后制动值零点，左前、右前、左后、右后重量值零点，通用采集卡  通道选择和零点)
-                PB_protocal_Type = INI.ReadIni("平板制动", "平板系统类型");
+                PB_protocal_Type = INI.ReadIni("平板制动", "平板系统类型", "./InstrumentConfig.ini");
                 comboBox_PB_protocal_Type.Text = PB_protocal_Type;
-                textBox1.Text = INI.ReadIni("平板制动", "左前板重量限值");
-                textBox3.Text = INI.ReadIni("平板制动", "右前板重量限值");
-                textBox4.Text = INI.ReadIni("平板制动", "左后板重量限值");
-                textBox5.Text = INI.ReadIni("平板制动", "右后板重量限值");
+                textBox1.Text = INI.ReadIni("平板制动", "左前板重量限值", "./InstrumentConfig.ini");
+                textBox3.Text = INI.ReadIni("平板制动", "右前板重量限值", "./InstrumentConfig.ini");
+                textBox4.Text = INI.ReadIni("平板制动", "左后板重量限值", "./InstrumentConfig.ini");
+                textBox5.Text = INI.ReadIni("平板制动", "右后板重量限值", "./InstrumentConfig.ini");
 
                 // These four limits are parsed whatever the plate system type is. An empty or
                 // non-numeric limit therefore ends loading before the 整备 section.
@@ -334,23 +333,23 @@ namespace SingleMachineInstrument
                 // Each group is in the order left front, right front, left rear, right rear.
                 if (PB_protocal_Type == "通用采集卡")
                 {
-                    PB_Zero[0] = Int16.Parse(INI.ReadIni("平板制动", "左前制动零点"));
-                    PB_Zero[1] = Int16.Parse(INI.ReadIni("平板制动", "右前制动零点"));
-                    PB_Zero[2] = Int16.Parse(INI.ReadIni("平板制动", "左后制动零点"));
-                    PB_Zero[3] = Int16.Parse(INI.ReadIni("平板制动", "右后制动零点"));
-                    PB_Zero[4] = Int16.Parse(INI.ReadIni("平板制动", "左前轮重零点"));
-                    PB_Zero[5] = Int16.Parse(INI.ReadIni("平板制动", "右前轮重零点"));
-                    PB_Zero[6] = Int16.Parse(INI.ReadIni("平板制动", "左后轮重零点"));
-                    PB_Zero[7] = Int16.Parse(INI.ReadIni("平板制动", "右后轮重零点"));
+                    PB_Zero[0] = Int16.Parse(INI.ReadIni("平板制动", "左前制动零点", "./InstrumentConfig.ini"));
+                    PB_Zero[1] = Int16.Parse(INI.ReadIni("平板制动", "右前制动零点", "./InstrumentConfig.ini"));
+                    PB_Zero[2] = Int16.Parse(INI.ReadIni("平板制动", "左后制动零点", "./InstrumentConfig.ini"));
+                    PB_Zero[3] = Int16.Parse(INI.ReadIni("平板制动", "右后制动零点", "./InstrumentConfig.ini"));
+                    PB_Zero[4] = Int16.Parse(INI.ReadIni("平板制动", "左前轮重零点", "./InstrumentConfig.ini"));
+                    PB_Zero[5] = Int16.Parse(INI.ReadIni("平板制动", "右前轮重零点", "./InstrumentConfig.ini"));
+                    PB_Zero[6] = Int16.Parse(INI.ReadIni("平板制动", "左后轮重零点", "./InstrumentConfig.ini"));
+                    PB_Zero[7] = Int16.Parse(INI.ReadIni("平板制动", "右后轮重零点", "./InstrumentConfig.ini"));
 
-                    PB_USchannel[0] = INI.ReadIni("平板制动", "左前制动通道");
-                    PB_USchannel[1] = INI.ReadIni("平板制动", "右前制动通道");
-                    PB_USchannel[2] = INI.ReadIni("平板制动", "左后制动通道");
-                    PB_USchannel[3] = INI.ReadIni("平板制动", "右后制动通道");
-                    PB_USchannel[4] = INI.ReadIni("平板制动", "左前轮重通道");
-                    PB_USchannel[5] = INI.ReadIni("平板制动", "右前轮重通道");
-                    PB_USchannel[6] = INI.ReadIni("平板制动", "左后轮重通道");
-                    PB_USchannel[7] = INI.ReadIni("平板制动", "右后轮重通道");
+                    PB_USchannel[0] = INI.ReadIni("平板制动", "左前制动通道", "./InstrumentConfig.ini");
+                    PB_USchannel[1] = INI.ReadIni("平板制动", "右前制动通道", "./InstrumentConfig.ini");
+                    PB_USchannel[2] = INI.ReadIni("平板制动", "左后制动通道", "./InstrumentConfig.ini");
+                    PB_USchannel[3] = INI.ReadIni("平板制动", "右后制动通道", "./InstrumentConfig.ini");
+                    PB_USchannel[4] = INI.ReadIni("平板制动", "左前轮重通道", "./InstrumentConfig.ini");
+                    PB_USchannel[5] = INI.ReadIni("平板制动", "右前轮重通道", "./InstrumentConfig.ini");
+                    PB_USchannel[6] = INI.ReadIni("平板制动", "左后轮重通道", "./InstrumentConfig.ini");
+                    PB_USchannel[7] = INI.ReadIni("平板制动", "右后轮重通道", "./InstrumentConfig.ini");
 
                     comboBox_PB_Channel1.Text = PB_USchannel[0];
                     comboBox_PB_Channel2.Text = PB_USchannel[1];
@@ -363,21 +362,21 @@ namespace SingleMachineInstrument
 
                     // float.Parse follows the current culture, so the decimal separator in the INI
                     // must match it.
-                    PB_Ratio[0] = float.Parse(INI.ReadIni("平板制动", "Ratio1"));
-                    PB_Ratio[1] = float.Parse(INI.ReadIni("平板制动", "Ratio2"));
-                    PB_Ratio[2] = float.Parse(INI.ReadIni("平板制动", "Ratio3"));
-                    PB_Ratio[3] = float.Parse(INI.ReadIni("平板制动", "Ratio4"));
-                    PB_Ratio[4] = float.Parse(INI.ReadIni("平板制动", "Ratio5"));
-                    PB_Ratio[5] = float.Parse(INI.ReadIni("平板制动", "Ratio6"));
-                    PB_Ratio[6] = float.Parse(INI.ReadIni("平板制动", "Ratio7"));
-                    PB_Ratio[7] = float.Parse(INI.ReadIni("平板制动", "Ratio8"));
+                    PB_Ratio[0] = float.Parse(INI.ReadIni("平板制动", "Ratio1", "./InstrumentConfig.ini"));
+                    PB_Ratio[1] = float.Parse(INI.ReadIni("平板制动", "Ratio2", "./InstrumentConfig.ini"));
+                    PB_Ratio[2] = float.Parse(INI.ReadIni("平板制动", "Ratio3", "./InstrumentConfig.ini"));
+                    PB_Ratio[3] = float.Parse(INI.ReadIni("平板制动", "Ratio4", "./InstrumentConfig.ini"));
+                    PB_Ratio[4] = float.Parse(INI.ReadIni("平板制动", "Ratio5", "./InstrumentConfig.ini"));
+                    PB_Ratio[5] = float.Parse(INI.ReadIni("平板制动", "Ratio6", "./InstrumentConfig.ini"));
+                    PB_Ratio[6] = float.Parse(INI.ReadIni("平板制动", "Ratio7", "./InstrumentConfig.ini"));
+                    PB_Ratio[7] = float.Parse(INI.ReadIni("平板制动", "Ratio8", "./InstrumentConfig.ini"));
 
-                    LowFilterK = float.Parse(INI.ReadIni("平板制动", "低通滤波系数"));
+                    LowFilterK = float.Parse(INI.ReadIni("平板制动", "低通滤波系数", "./InstrumentConfig.ini"));
 
                 }
                 #endregion
                 #region 加载整备质量系统相关配置参数（协议方式，左板，右板，前板制动值零点，重量值零点，通用采集卡  通道选择和零点)
-                ZB_protocal_Type = INI.ReadIni("整备质量", "整备系统类型");
+                ZB_protocal_Type = INI.ReadIni("整备质量", "整备系统类型", "./InstrumentConfig.ini");
                 comboBox_ZB_protocal_Type.Text = ZB_protocal_Type;
 
                 if (ZB_protocal_Type == "通用采集卡")
@@ -387,17 +386,17 @@ namespace SingleMachineInstrument
                     // 7 keep the plate values. comboBox_PB_Channel1 to 3 still show the plate
                     // channels set above. Keeping this block after the plate block is what decides
                     // which values win.
-                    PB_USchannel[0] = INI.ReadIni("整备质量", "左板通道"); ;
-                    PB_USchannel[1] = INI.ReadIni("整备质量", "右板通道"); ;
-                    PB_USchannel[2] = INI.ReadIni("整备质量", "前板通道"); ;
+                    PB_USchannel[0] = INI.ReadIni("整备质量", "左板通道", "./InstrumentConfig.ini"); ;
+                    PB_USchannel[1] = INI.ReadIni("整备质量", "右板通道", "./InstrumentConfig.ini"); ;
+                    PB_USchannel[2] = INI.ReadIni("整备质量", "前板通道", "./InstrumentConfig.ini"); ;
 
-                    PB_Ratio[0] = float.Parse(INI.ReadIni("整备质量", "左板Ratio"));
-                    PB_Ratio[1] = float.Parse(INI.ReadIni("整备质量", "右板Ratio"));
-                    PB_Ratio[2] = float.Parse(INI.ReadIni("整备质量", "前板Ratio"));
+                    PB_Ratio[0] = float.Parse(INI.ReadIni("整备质量", "左板Ratio", "./InstrumentConfig.ini"));
+                    PB_Ratio[1] = float.Parse(INI.ReadIni("整备质量", "右板Ratio", "./InstrumentConfig.ini"));
+                    PB_Ratio[2] = float.Parse(INI.ReadIni("整备质量", "前板Ratio", "./InstrumentConfig.ini"));
 
-                    PB_Zero[0] = Int16.Parse(INI.ReadIni("整备质量", "左板零点"));
-                    PB_Zero[1] = Int16.Parse(INI.ReadIni("整备质量", "右板零点"));
-                    PB_Zero[2] = Int16.Parse(INI.ReadIni("整备质量", "前板零点"));
+                    PB_Zero[0] = Int16.Parse(INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini"));
+                    PB_Zero[1] = Int16.Parse(INI.ReadIni("整备质量", "右板零点", "./InstrumentConfig.ini"));
+                    PB_Zero[2] = Int16.Parse(INI.ReadIni("整备质量", "前板零点", "./InstrumentConfig.ini"));
                 }
                 #endregion
                 // This line is reached only when every setting above parsed without error.

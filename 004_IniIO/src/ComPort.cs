@@ -14,7 +14,7 @@ namespace IniIO
     public class ComPort
     {
         /// <summary>
-        /// 当前串口参数 "端口,波特率,数据位,停止位"
+        /// 当前串口参数 "端口,波特率,N,数据位,停止位"
         /// </summary>
         public static string _PT = "";
 
@@ -30,15 +30,15 @@ namespace IniIO
         }
 
         /// <summary>
-        /// 拆分 "端口,波特率"；数据位和停止位不在其中，取8和1
+        /// 拆分 "端口,波特率,校验,数据位,停止位"，如 "COM3,9600,N,8,1"
         /// </summary>
         public static void ComInfoConfig(string ComInfo, out string PortName, out int BitRate, out string DataBits, out string StopBits)
         {
             string[] info = ComInfo.Split(',');
             PortName = info[0].Trim();
             BitRate = Convert.ToInt32(info[1].Trim());
-            DataBits = "8";
-            StopBits = "1";
+            DataBits = info[3].Trim();
+            StopBits = info[4].Trim();
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace IniIO
                 Com.StopBits = StopBits == "2" ? System.IO.Ports.StopBits.Two : System.IO.Ports.StopBits.One;
                 Com.Parity = Parity.None;
                 Com.Open();
-                _PT = PortName + "," + BitRate + "," + DataBits + "," + StopBits;
+                _PT = PortName + "," + BitRate + ",N," + DataBits + "," + StopBits;
                 RaiseDataReceivedOnMono(Com);
                 return Com.IsOpen;
             }
@@ -73,7 +73,7 @@ namespace IniIO
         }
 
         /// <summary>
-        /// 按 "端口,波特率" 打开串口
+        /// 按 "端口,波特率,校验,数据位,停止位" 打开串口
         /// </summary>
         public static bool OpenCom(ref SerialPort Com, string ComInfo)
         {

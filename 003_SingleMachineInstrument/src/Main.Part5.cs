@@ -1,0 +1,9 @@
+namespace SingleMachineInstrument
+{
+    partial class Main
+    {
+        private void InitializeComponentPart5()
+        {
+        }
+    }
+}
