@@ -544,7 +544,7 @@ namespace SingleMachineInstrument
         private string DeviceType = "", ProtocolVersion = "", ADGetItem = "", PB_protocal_Type = "", ZB_protocal_Type = "", ComInfo = "", TempCominfo = "";
         private bool ParameterConfigFlag = false, ADAout = false, SpeedAout = false, SwitchAout = false;
         private bool zdt_RecordData = false, zdt_dwgd = false, zdt_readshishi_hyl = false, zdt_uppdate_HYL = false, Pb_brake_State = false, RecordFlag = false, DetectionFlag = false;
-        private byte zdt_workState, pb_dwgd, XJ_InstrumentSate, XJ_Sate, mtc_motor_state, mtc_LeftHYflag, mtc_RightHYflag;
+        private byte zdt_workState, pb_dwgd, XJ_InstrumentSate, mtc_motor_state, mtc_LeftHYflag, mtc_RightHYflag;
         private string Speed_value = "", CH_value = "", Lzt_Lweight = "0", Lzt_Rweight = "0", lzt_gd1 = "", lzt_gd2 = "", lzt_gd3 = "", lzt_yk = "";
         private short XJ_LLz, XJ_RLz, XJ_yk_value, sangun_diameter, sangun_Pulse;
         #endregion

@@ -1,0 +1,111 @@
+// Stand-in for the instrument (the MCU on the serial line), used to try the program without the device.
+// Program: options, the read/answer loop, and clean-up on Ctrl+C, SIGTERM or end of stdin.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+
+namespace Instrument
+{
+    public static class Program
+    {
+        private const string Usage = @"Stand-in for the instrument (the MCU on the serial line), to try the program without the device.
+usage: mono Instrument.exe [--link /dev/ttyUSB9] [--values values.txt]
+  --link    symlink to the pseudo-terminal, for the program's port list (Mono lists /dev/ttyS*,
+            /dev/ttyUSB*, /dev/ttyACM*); default /dev/ttyUSB9
+  --values  file of live readings, read again whenever it changes; without it all are 0:
+            'key=v1,v2,...' lines, '#' starts a comment, values not given are 0, 0x.. is hex
+    ad=100,200,-50         16 AD counts, signed 16-bit   (reply to 0x01 ReadAdValue)
+    force1=1.5,2.25        8 floats                      (0x02 ReadForce1)
+    force2=0,0,3.5         8 floats                      (0x03 ReadForce2)
+    speed=4000,12,13,4000  4 counts, unsigned 16-bit     (0x04 ReadSpeed)
+    switch=Y,0,5,0,0       photo flag (Y, 0x59), key, relay byte 1, relay byte 2, spare (0x05)
+Set parameters (0x2A) are kept in memory and read back (0x2B); 0x33 restores the defaults.
+Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
+
+        private static readonly object stopping = new object();
+        private static Pty pty;
+
+        public static int Main(string[] args)
+        {
+            var options = new Dictionary<string, string> { ["--link"] = "/dev/ttyUSB9", ["--values"] = null };
+            for (int i = 0; i < args.Length; i += 2)
+            {
+                if (i + 1 == args.Length || !options.ContainsKey(args[i]))
+                {
+                    Console.WriteLine(Usage);
+                    return args[i] == "--help" ? 0 : 2;
+                }
+                options[args[i]] = args[i + 1];
+            }
+            try
+            {
+                pty = Pty.Open(options["--link"]);
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("cannot open the pseudo-terminal: " + ex.Message);
+                return 1;
+            }
+            WatchForStop();
+            Console.WriteLine("instrument stand-in: choose port " + pty.LinkName + " (-> " + pty.SlavePath + ") in the program");
+            var responder = new Responder(options["--values"]) { Log = text => Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + text) };
+            var buffer = new byte[512];
+            try
+            {
+                while (true)
+                {
+                    responder.Feed(buffer, pty.Read(buffer), pty.Write);
+                }
+            }
+            catch (Exception ex)
+            {
+                Stop("error: " + ex.Message, 1);
+                return 1;
+            }
+        }
+
+        private static void Stop(string why, int exitCode = 0)
+        {
+            lock (stopping)
+            {
+                Console.WriteLine(why + ": removing " + pty.LinkName + ", quitting");
+                pty.Dispose();
+                Environment.Exit(exitCode);
+            }
+        }
+
+        // SIGINT and SIGTERM through Mono.Posix's UnixSignal (part of Mono; loaded by name so that the
+        // build needs nothing more); end of stdin unless stdin is /dev/null (a background job).
+        private static void WatchForStop()
+        {
+            try
+            {
+                var posix = Assembly.Load("Mono.Posix, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
+                foreach (string name in new[] { "SIGINT", "SIGTERM" })
+                {
+                    object signum = Enum.Parse(posix.GetType("Mono.Unix.Native.Signum", true), name);
+                    var signal = (WaitHandle)Activator.CreateInstance(posix.GetType("Mono.Unix.UnixSignal", true), signum);
+                    StopAfter(() => signal.WaitOne(), name);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("signals not watched (" + ex.Message + "): quit with end of stdin");
+            }
+            if (Pty.ReadLink("/proc/self/fd/0") != "/dev/null")
+            {
+                StopAfter(() => Console.In.ReadToEnd(), "end of stdin");
+            }
+        }
+
+        private static void StopAfter(Action wait, string why)
+        {
+            new Thread(() =>
+            {
+                wait();
+                Stop(why);
+            }) { IsBackground = true }.Start();
+        }
+    }
+}
