@@ -22,7 +22,7 @@ namespace Tests
         private readonly string oldFolder = Environment.CurrentDirectory;
         public readonly Main Main;
         public readonly loginForm Login;
-        public readonly Pty Instrument = Pty.Open("/dev/ttyUSB98");
+        public readonly Pty Instrument = Pty.Open("/dev/ttyUSB" + System.Diagnostics.Process.GetCurrentProcess().Id);
 
         public StartedProgram(Action<string> configure = null)
         {
