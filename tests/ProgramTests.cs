@@ -100,13 +100,60 @@ namespace Tests
         }
 
         /// <summary>
-        /// Answers as the instrument: 06, code, payload length, payload, checksum, 03.
+        /// Starts the program, unlocks it with the password and opens the instrument port.
+        /// </summary>
+        public static StartedProgram Unlocked(Action<string> configure = null)
+        {
+            StartedProgram program = new StartedProgram(configure);
+            program.Get<TextBox>("textBox_password").Text = "10086";
+            program.Click("button3");
+            program.Click("button1");
+            return program;
+        }
+
+        /// <summary>
+        /// Sets the bench type (仪表用途) in the ini before the start.
+        /// </summary>
+        public static Action<string> Bench(string bench)
+        {
+            return ini => INI.WriteIni("SysteamConfig", "仪表用途", bench, ini);
+        }
+
+        /// <summary>
+        /// A command frame as the program must send it: 02, code, payload length, payload, checksum, 03.
+        /// </summary>
+        public static byte[] Frame(byte code, params byte[] payload)
+        {
+            byte[] frame = new byte[] { 0x02, code, (byte)payload.Length }.Concat(payload).Concat(new byte[] { 0, 0x03 }).ToArray();
+            frame[frame.Length - 2] = (byte)-frame.Take(frame.Length - 2).Sum(b => b);
+            return frame;
+        }
+
+        /// <summary>
+        /// A reply frame as the instrument sends it: 06, code, payload length, payload, checksum, 03.
+        /// </summary>
+        public static byte[] ReplyFrame(byte code, params byte[] payload)
+        {
+            byte[] frame = Frame(code, payload);
+            frame[0] = 0x06;
+            frame[frame.Length - 2] = (byte)-frame.Take(frame.Length - 2).Sum(b => b);
+            return frame;
+        }
+
+        /// <summary>
+        /// Answers as the instrument.
         /// </summary>
         public void Reply(byte code, params byte[] payload)
         {
-            byte[] frame = new byte[] { 0x06, code, (byte)payload.Length }.Concat(payload).Concat(new byte[] { 0, 0x03 }).ToArray();
-            frame[frame.Length - 2] = (byte)-frame.Take(frame.Length - 2).Sum(b => b);
-            Instrument.Write(frame);
+            Instrument.Write(ReplyFrame(code, payload));
+        }
+
+        /// <summary>
+        /// The log box's text.
+        /// </summary>
+        public string Log
+        {
+            get { return Get<RichTextBox>("richTextBox_ConfigShowMsg").Text; }
         }
 
         /// <summary>

@@ -161,7 +161,7 @@ namespace SingleMachineInstrument
             byte num2 = Convert.ToByte(this.combobox_all_Relay_gd_dw2.Text.Trim());
             ContrlCmd.SetUse_gd_DW1[5] = num1;
             ContrlCmd.SetUse_gd_DW2[5] = num2;
-            this.Sendmcu(ContrlCmd.SetUse_gd_DW1, this.richTextBox_ConfigShowMsg, "设置到位光电2使用通道", true);
+            this.Sendmcu(ContrlCmd.SetUse_gd_DW1, this.richTextBox_ConfigShowMsg, "设置到位光电1使用通道", true);
             this.Sendmcu(ContrlCmd.SetUse_gd_DW2, this.richTextBox_ConfigShowMsg, "设置到位光电2使用通道", true);
             this.Sendmcu(ContrlCmd.ParameterSolidify, this.richTextBox_ConfigShowMsg, "参数固化", true);
         }
