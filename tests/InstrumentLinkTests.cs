@@ -177,7 +177,7 @@ namespace Tests
         #region J6 speed
 
         [Fact]
-        public void ReadingTheLivePulsesShowsTheFourSpeedChannels()
+        public void ReadingTheLivePulsesShowsTheFourChannelsTheLineSpeedsAndTheTurns()
         {
             using (StartedProgram program = Unlocked())
             {
@@ -188,6 +188,10 @@ namespace Tests
                 Assert.Equal("4000", program.Get<TextBox>("textBox_Speed_Pulse1").Text);
                 Assert.Equal("12", program.Get<TextBox>("textBox_Speed_Pulse2").Text);
                 Assert.Equal("13", program.Get<TextBox>("textBox_Speed_Pulse3").Text);
+                // A 47 mm roller with 6 holes: 12 pulses are 4.25 km/h and 8 turns.
+                Assert.Equal("4.25", program.Get<TextBox>("textBox_L_sangunxiansudu").Text);
+                Assert.Equal("4.61", program.Get<TextBox>("textBox_R_sangunxiansudu").Text);
+                Assert.Equal("8.00", program.Get<TextBox>("textBox_L_sangunRmp").Text);
                 Assert.Contains("06 04 08 0F A0 00 0C 00 0D 00 FA", program.Log);
             }
         }
