@@ -236,15 +236,21 @@ namespace Tests
         #region J7 switches and remote keys
 
         [Fact]
-        public void ReadingTheSwitchesShowsWhetherThePhotoCellIsOn()
+        public void ReadingTheSwitchesShowsThePhotoCellsTheRelaysAndTheKey()
         {
             using (StartedProgram program = Unlocked())
             {
                 TextBox photoCell = program.Get<TextBox>("DW_EDIT");
                 program.Click("button10");
                 Assert.Equal(Frame(0x05), program.Sent());
-                program.Reply(0x05, 0x59, 0x00, 0x05, 0x00, 0x00);
+                program.Reply(0x05, 0x59, 0x00, 0x05, 0x00, 0x03);
                 Assert.True(program.Until(() => photoCell.Text == "Y"));
+                // 0x59 lights photo-cells 1, 4, 5 and 7; 0x05 relays 1 and 3.
+                Assert.Equal(System.Drawing.Color.Lime, program.Get<TextBox>("textBox_dwgd4_state").BackColor);
+                Assert.Equal(System.Drawing.Color.Red, program.Get<TextBox>("textBox_dwgd2_state").BackColor);
+                Assert.Equal(System.Drawing.Color.Lime, program.Get<TextBox>("textBox_jdq3_state").BackColor);
+                Assert.Equal(System.Drawing.Color.Red, program.Get<TextBox>("textBox_jdq2_state").BackColor);
+                Assert.Equal("3", program.Get<TextBox>("textBox_yaokong_key").Text);
                 program.Reply(0x05, 0x4E, 0x00, 0x05, 0x00, 0x00);
                 Assert.True(program.Until(() => photoCell.Text == "N"));
             }

@@ -19,7 +19,7 @@ usage: mono Instrument.exe [--link /dev/ttyUSB9] [--values values.txt]
     force1=1.5,2.25        8 floats                      (0x02 ReadForce1)
     force2=0,0,3.5         8 floats                      (0x03 ReadForce2)
     speed=4000,12,13,4000  4 counts, unsigned 16-bit     (0x04 ReadSpeed)
-    switch=Y,0,5,0,0       photo flag (Y, 0x59), key, relay byte 1, relay byte 2, spare (0x05)
+    switch=0x59,0,5,0,3    photo-cell bits, spare, relay bits, relay byte 2, remote key (0x05)
 Set parameters (0x2A) are kept in memory and read back (0x2B); 0x33 restores the defaults.
 Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
 
