@@ -243,15 +243,16 @@ namespace Tests
             {
                 program.Click("button5");
                 Assert.Equal(Bytes("02 2B 02 05 01 CB 03 02 2B 02 05 02 CA 03 02 2B 02 05 03 C9 03"), program.Sent());
-                program.Reply(0x2B, 0x05, 0x02, 0xC6, 0xFB, 0xB3, 0xB5, 0xD6, 0xC7, 0xC4, 0xDC, 0xBC, 0xEC, 0xB2, 0xE2, 0xD2, 0xC7, 0xB1, 0xED);
-                Assert.True(program.Until(() => program.Get<Label>("label_exituseinfo").Text == "信息：汽车智能检测仪表。长度16"));
+                byte[] row1 = System.Text.Encoding.ASCII.GetBytes("ABCDEFGHIJKLMNOP");
+                program.Reply(0x2B, new byte[] { 0x05, 0x02 }.Concat(row1).ToArray());
+                Assert.True(program.Until(() => program.Get<Label>("label_exituseinfo").Text == "信息：ABCDEFGHIJKLMNOP。长度16"));
+                Assert.Equal("ABCDEFGHIJKLMNOP", program.Get<TextBox>("waterMarkText_LED_Row1Default_DIsplay_Info").Text);
 
                 program.Get<TextBox>("waterMarkText_LED_Row2Default_DIsplay_Info").Text = "千里之行始于足下";
                 program.Get<ComboBox>("comboBox_LED_Is_Display").SelectedIndex = 1;
                 program.Click("button4");
-                Assert.Equal(Bytes("02 2A 03 05 01 01 CA 03"
-                    + " 02 2A 12 05 02 C6 FB B3 B5 D6 C7 C4 DC BC EC B2 E2 D2 C7 B1 ED E2 03"
-                    + " 02 2A 12 05 03 C7 A7 C0 EF D6 AE D0 D0 CA BC D3 DA D7 E3 CF C2 FB 03 02 31 00 CD 03"), program.Sent());
+                Assert.Equal(Bytes("02 2A 03 05 01 01 CA 03").Concat(Frame(0x2A, new byte[] { 0x05, 0x02 }.Concat(row1).ToArray()))
+                    .Concat(Bytes("02 2A 12 05 03 C7 A7 C0 EF D6 AE D0 D0 CA BC D3 DA D7 E3 CF C2 FB 03 02 31 00 CD 03")), program.Sent());
 
                 program.Get<TextBox>("waterMarkText_LED_Row1Default_DIsplay_Info").Text = "汽车智能检测仪表A";
                 program.Click("button4");
