@@ -956,6 +956,7 @@ namespace SingleMachineInstrument
             this.Ch8_dw = new System.Windows.Forms.TextBox();
             this.buttonSave = new System.Windows.Forms.Button();
             this.state_zdt = new System.Windows.Forms.Label();
+            this.labelresolvecount = new System.Windows.Forms.Label();
             this.PB_weight_f = new System.Windows.Forms.TextBox();
             this.PB_weight_b = new System.Windows.Forms.TextBox();
             this.PB_weight_total = new System.Windows.Forms.TextBox();
@@ -1384,6 +1385,14 @@ namespace SingleMachineInstrument
             this.state_zdt.Name = "state_zdt";
             this.state_zdt.Text = "state_zdt";
             this.制动台.Controls.Add(this.state_zdt);
+            // 
+            // labelresolvecount
+            // 
+            this.labelresolvecount.AutoSize = true;
+            this.labelresolvecount.Location = new System.Drawing.Point(300, 557);
+            this.labelresolvecount.Name = "labelresolvecount";
+            this.labelresolvecount.Text = "0";
+            this.制动台.Controls.Add(this.labelresolvecount);
             // 
             // PB_weight_f
             // 

@@ -2372,6 +2372,7 @@ namespace SingleMachineInstrument {
         private System.Windows.Forms.TextBox Ch8_dw;
         private System.Windows.Forms.Button buttonSave;
         private System.Windows.Forms.Label state_zdt;
+        private System.Windows.Forms.Label labelresolvecount;
         private System.Windows.Forms.TextBox PB_weight_f;
         private System.Windows.Forms.TextBox PB_weight_b;
         private System.Windows.Forms.TextBox PB_weight_total;
