@@ -124,9 +124,7 @@ namespace Tests
         /// </summary>
         public static byte[] Frame(byte code, params byte[] payload)
         {
-            byte[] frame = new byte[] { 0x02, code, (byte)payload.Length }.Concat(payload).Concat(new byte[] { 0, 0x03 }).ToArray();
-            frame[frame.Length - 2] = (byte)-frame.Take(frame.Length - 2).Sum(b => b);
-            return frame;
+            return Framed(0x02, code, payload);
         }
 
         /// <summary>
@@ -134,8 +132,12 @@ namespace Tests
         /// </summary>
         public static byte[] ReplyFrame(byte code, params byte[] payload)
         {
-            byte[] frame = Frame(code, payload);
-            frame[0] = 0x06;
+            return Framed(0x06, code, payload);
+        }
+
+        private static byte[] Framed(byte start, byte code, byte[] payload)
+        {
+            byte[] frame = new byte[] { start, code, (byte)payload.Length }.Concat(payload).Concat(new byte[] { 0, 0x03 }).ToArray();
             frame[frame.Length - 2] = (byte)-frame.Take(frame.Length - 2).Sum(b => b);
             return frame;
         }
