@@ -20,11 +20,30 @@ usage: mono Instrument.exe [--link /dev/ttyUSB9] [--values values.txt]
     force2=0,0,3.5         8 floats                      (0x03 ReadForce2)
     speed=4000,12,13,4000  4 counts, unsigned 16-bit     (0x04 ReadSpeed)
     switch=0x59,0,5,0,3    photo-cell bits, spare, relay bits, relay byte 2, remote key (0x05)
+  bench mode (ASCII commands, answered in the protocol version set as control parameter 06/02,
+  1 until the program sets it; letters stand for their code, Y and N for the flags):
+    cells=Y,N,N,N,N,N      photo-cells 1..6 (N where not given), for every bench
+    brake=LW,RW,LB,RB,LW2,RW2  brake bench: weights, brake forces (protocol 3: two more weights)
+    state=N                brake work state; Y from the start-motors command ZDEE to ZDeE
+    kmh=45.6               speed bench, km/h; testing from the start command to end or abort
+    slip=2.5,1,3.0,-1.5    side-slip value, phase 0..4, first- and second-axle result
+    suspension=300,280,1,55  left and right load, state 0/1/2, key card value in %
+    motorcycle=LB,RB,LW,RW,Y,Y,N  motorcycle brakes, weights, motor, left/right hydraulics;
+                           while given, the ZD commands are answered as the motorcycle bench
+  sent unasked every 100 ms while given (for the bench the program has chosen):
+    wheel=1200,1150,Y      wheel-load left and right weight, raw data flag
+    plate=LFw,LFb,RFw,RFb,LBw,LBb,RBw,RBb[,Fw,Fb,Bw,Bb]  plate bench (12 values in protocol 1)
+    curb=600,580,1180      curb weight left, right, front
+    card=100,200,...       acquisition card (通用采集卡): 8 channels, signed 16-bit
+  Binary values whose bytes are 0x45 ('E') end a frame early, as they do from the device.
+Real-time commands (ZDdE, SDdE, CHdE, XJdE, ...) start a stream of live frames every 100 ms; the
+matching stop commands end it.
 Set parameters (0x2A) are kept in memory and read back (0x2B); 0x33 restores the defaults.
 Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
 
         private static readonly object stopping = new object();
         private static Pty pty;
+        private static Timer ticker;
 
         public static int Main(string[] args)
         {
@@ -50,6 +69,7 @@ Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
             WatchForStop();
             Console.WriteLine("instrument stand-in: choose port " + pty.LinkName + " (-> " + pty.SlavePath + ") in the program");
             var responder = new Responder(options["--values"]) { Log = text => Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + text) };
+            ticker = new Timer(_ => responder.Tick(pty.Write), null, 100, 100);
             var buffer = new byte[512];
             try
             {

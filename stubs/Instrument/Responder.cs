@@ -1,6 +1,6 @@
 // Stand-in for the instrument (the MCU on the serial line), used to try the program without the device.
-// Responder: cuts the program's frames out of the byte stream and answers them as the instrument.
-// Requests: 02 | code | n | payload(n) | checksum | 03 (ContrlCmd.cs); replies: 06 | code | n |
+// Responder: cuts the program's frames out of the byte stream and answers them as the instrument
+// (the ASCII bench commands in Bench.cs). Requests: 02 | code | n | payload(n) | checksum | 03 (ContrlCmd.cs); replies: 06 | code | n |
 // payload(n) | checksum | 03 (Main_F.cs thd_Analysis). 0x2A/0x2B payloads: sub-command, name code,
 // value. Live readings come from the values file, read again whenever it changes.
 using System;
@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace Instrument
 {
-    public class Responder
+    public partial class Responder
     {
         private readonly List<byte> input = new List<byte>();
         private readonly Dictionary<int, byte[]> store = new Dictionary<int, byte[]>();
@@ -30,6 +30,14 @@ namespace Instrument
         /// <summary>Takes bytes from the program and calls send with each reply.</summary>
         public void Feed(byte[] data, int count, Action<byte[]> send)
         {
+            lock (input)
+            {
+                FeedLocked(data, count, send);
+            }
+        }
+
+        private void FeedLocked(byte[] data, int count, Action<byte[]> send)
+        {
             // The rest of a frame that stayed unfinished for a second is not coming.
             if (input.Count > 0 && (DateTime.UtcNow - lastInput).TotalSeconds > 1)
             {
@@ -38,15 +46,29 @@ namespace Instrument
             }
             lastInput = DateTime.UtcNow;
             input.AddRange(data.Take(count));
-            while (true)
+            while (input.Count > 0)
             {
-                int start = input.IndexOf(0x02), junk = start < 0 ? input.Count : start;
-                if (junk > 0)
+                int length = input[0] == 0x02 ? 0 : BenchCommandLength();
+                if (length > 0)
                 {
-                    Log("skip " + Hex(input.Take(junk)));
-                    input.RemoveRange(0, junk);
+                    byte[] command = input.Take(length).ToArray();
+                    input.RemoveRange(0, length);
+                    Log("rx " + Show(command));
+                    byte[] answer = BenchAnswer(command);
+                    if (answer != null)
+                    {
+                        Log("tx " + Show(answer));
+                        send(answer);
+                    }
+                    continue;
                 }
-                if (input.Count < 3 || input.Count < input[2] + 5)
+                if (length < 0)
+                {
+                    Log("skip " + Hex(input.Take(1)));
+                    input.RemoveAt(0);
+                    continue;
+                }
+                if (input[0] != 0x02 || input.Count < 3 || input.Count < input[2] + 5)
                 {
                     return;
                 }
@@ -156,6 +178,15 @@ namespace Instrument
         /// <summary>count numbers of one reading from the values file, zeros where not given.</summary>
         private double[] Reading(string key, int count)
         {
+            Values().TryGetValue(key, out double[] given);
+            return Enumerable.Range(0, count).Select(i => given != null && i < given.Length ? given[i] : 0).ToArray();
+        }
+
+        /// <summary>Whether the values file gives this reading.</summary>
+        private bool Given(string key) => Values().ContainsKey(key);
+
+        private Dictionary<string, double[]> Values()
+        {
             var info = new FileInfo(valuesPath ?? "/nonexistent");
             string stamp = info.Exists ? info.LastWriteTimeUtc.Ticks + "/" + info.Length : "none";
             if (stamp != valuesStamp)
@@ -169,8 +200,7 @@ namespace Instrument
                 Log(info.Exists ? "values from " + valuesPath + ": " + string.Join("  ", readings.Select(r => r.Key + "=" + string.Join(",", r.Value)))
                     : "no values file (" + (valuesPath ?? "none given") + "): readings are 0");
             }
-            readings.TryGetValue(key, out double[] given);
-            return Enumerable.Range(0, count).Select(i => given != null && i < given.Length ? given[i] : 0).ToArray();
+            return readings;
         }
 
         /// <summary>A decimal number, 0x.. hex, or one letter for its ASCII code (Y is 0x59).</summary>
@@ -193,5 +223,8 @@ namespace Instrument
         public static byte Checksum(byte[] frame) => (byte)-frame.Take(frame.Length - 2).Sum(b => b);
 
         public static string Hex(IEnumerable<byte> bytes) => string.Join(" ", bytes.Select(b => b.ToString("X2")));
+
+        /// <summary>Printable ASCII as it is, other bytes as &lt;hex&gt;.</summary>
+        private static string Show(IEnumerable<byte> bytes) => string.Concat(bytes.Select(b => b >= 0x20 && b < 0x7F ? ((char)b).ToString() : "<" + b.ToString("X2") + ">"));
     }
 }

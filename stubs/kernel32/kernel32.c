@@ -49,9 +49,18 @@ static int to_utf16(const char *s, size_t len, uint16_t *buf, int size)
     return o;
 }
 
+/* The file's path: the profile functions take '\\' as a separator as well; no file name stays NULL. */
+static char *path_of(const uint16_t *file)
+{
+    char *path = file ? to_utf8(file) : NULL;
+    for (char *p = path; p && *p; p++)
+        if (*p == '\\') *p = '/';
+    return path;
+}
+
 static char *read_file(const char *path, size_t *len)
 {
-    FILE *f = fopen(path, "rb");
+    FILE *f = path ? fopen(path, "rb") : NULL;
     if (!f) return NULL;
     fseek(f, 0, SEEK_END);
     long n = ftell(f);
@@ -120,7 +129,7 @@ static int find(const char *text, const char *section, const char *key, const ch
 int GetPrivateProfileStringW(const uint16_t *app, const uint16_t *key, const uint16_t *def,
                              uint16_t *buf, int size, const uint16_t *file)
 {
-    char *path = to_utf8(file), *section = to_utf8(app), *name = to_utf8(key);
+    char *path = path_of(file), *section = to_utf8(app), *name = to_utf8(key);
     size_t len = 0;
     char *text = read_file(path, &len);
     const char *sec_end, *line, *line_end, *val, *val_end;
@@ -142,7 +151,7 @@ int GetPrivateProfileStringW(const uint16_t *app, const uint16_t *key, const uin
 
 int WritePrivateProfileStringW(const uint16_t *app, const uint16_t *key, const uint16_t *str, const uint16_t *file)
 {
-    char *path = to_utf8(file), *section = to_utf8(app), *name = to_utf8(key), *value = to_utf8(str);
+    char *path = path_of(file), *section = to_utf8(app), *name = to_utf8(key), *value = to_utf8(str);
     size_t len = 0;
     char *text = read_file(path, &len);
     if (!text) text = calloc(1, 1);
@@ -166,7 +175,7 @@ int WritePrivateProfileStringW(const uint16_t *app, const uint16_t *key, const u
     o += strlen(entry);
     memcpy(out + o, tail, text + len - tail);
     o += text + len - tail;
-    FILE *f = fopen(path, "wb");
+    FILE *f = path ? fopen(path, "wb") : NULL;
     int ok = f && fwrite(out, 1, o, f) == o;
     if (f) fclose(f);
     free(out); free(entry); free(text); free(path); free(section); free(name); free(value);
