@@ -100,7 +100,7 @@ namespace IniIO
         public static void XmlNewAddNode(ref XmlDocument XmlDoc, string ElementName, string InsertNodeContent)
         {
             XmlElement root = XmlDoc.DocumentElement;//获取Xml文档的根节点
-            XmlNode newElem = XmlDoc.CreateElement("element", ElementName, null);//创建一个节点
+            XmlNode newElem = XmlDoc.CreateNode("element", ElementName, null);//创建一个节点
             newElem.InnerText = InsertNodeContent;//新创建的节点赋值
             root.AppendChild(newElem);//插入节点
         }
