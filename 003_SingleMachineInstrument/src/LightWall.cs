@@ -558,6 +558,8 @@ namespace SingleMachineInstrument
             this.linkLabel3.TabStop = true;
             this.linkLabel3.Text = "80光束：";
 
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
