@@ -2,7 +2,6 @@
 // Program: options, the read/answer loop, and clean-up on Ctrl+C, SIGTERM or end of stdin.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Threading;
 
 namespace Instrument
@@ -41,7 +40,6 @@ matching stop commands end it.
 Set parameters (0x2A) are kept in memory and read back (0x2B); 0x33 restores the defaults.
 Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
 
-        private static readonly object stopping = new object();
         private static Pty pty;
         private static Timer ticker;
 
@@ -66,7 +64,7 @@ Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
                 Console.Error.WriteLine("cannot open the pseudo-terminal: " + ex.Message);
                 return 1;
             }
-            WatchForStop();
+            pty.WatchForStop();
             Console.WriteLine("instrument stand-in: choose port " + pty.LinkName + " (-> " + pty.SlavePath + ") in the program");
             var responder = new Responder(options["--values"]) { Log = text => Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + text) };
             ticker = new Timer(_ => responder.Tick(pty.Write), null, 100, 100);
@@ -80,52 +78,9 @@ Quit with Ctrl+C, SIGTERM or end of stdin (Ctrl+D); the link is removed.";
             }
             catch (Exception ex)
             {
-                Stop("error: " + ex.Message, 1);
+                pty.Stop("error: " + ex.Message, 1);
                 return 1;
             }
-        }
-
-        private static void Stop(string why, int exitCode = 0)
-        {
-            lock (stopping)
-            {
-                Console.WriteLine(why + ": removing " + pty.LinkName + ", quitting");
-                pty.Dispose();
-                Environment.Exit(exitCode);
-            }
-        }
-
-        // SIGINT and SIGTERM through Mono.Posix's UnixSignal (part of Mono; loaded by name so that the
-        // build needs nothing more); end of stdin unless stdin is /dev/null (a background job).
-        private static void WatchForStop()
-        {
-            try
-            {
-                var posix = Assembly.Load("Mono.Posix, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
-                foreach (string name in new[] { "SIGINT", "SIGTERM" })
-                {
-                    object signum = Enum.Parse(posix.GetType("Mono.Unix.Native.Signum", true), name);
-                    var signal = (WaitHandle)Activator.CreateInstance(posix.GetType("Mono.Unix.UnixSignal", true), signum);
-                    StopAfter(() => signal.WaitOne(), name);
-                }
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine("signals not watched (" + ex.Message + "): quit with end of stdin");
-            }
-            if (Pty.ReadLink("/proc/self/fd/0") != "/dev/null")
-            {
-                StopAfter(() => Console.In.ReadToEnd(), "end of stdin");
-            }
-        }
-
-        private static void StopAfter(Action wait, string why)
-        {
-            new Thread(() =>
-            {
-                wait();
-                Stop(why);
-            }) { IsBackground = true }.Start();
         }
     }
 }

@@ -1,11 +1,14 @@
 // Stand-in for the instrument (the MCU on the serial line), used to try the program without the device.
 // Pty: a pseudo-terminal pair in raw mode without echo, its slave end linked under a name that Mono's
 // SerialPort.GetPortNames lists (/dev/ttyS*, /dev/ttyUSB*, /dev/ttyACM*), so the program opens it as
-// its serial port; whoever plays the device reads and writes the master end. Dispose removes the link.
+// its serial port; whoever plays the device reads and writes the master end. Dispose removes the link;
+// WatchForStop does so and quits on Ctrl+C, SIGTERM or end of stdin.
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading;
 
 namespace Instrument
 {
@@ -29,6 +32,7 @@ namespace Instrument
 
         private const int O_RDWR = 0x2, O_NOCTTY = 0x100, TCSANOW = 0, EINTR = 4;
         private int master = -1, slave = -1;
+        private readonly object stopping = new object();
 
         public string SlavePath { get; private set; }   // e.g. /dev/pts/3
         public string LinkName { get; private set; }    // e.g. /dev/ttyUSB9, null when none
@@ -106,6 +110,50 @@ namespace Instrument
             close(slave);
             close(master);
             slave = master = -1;
+        }
+
+        /// <summary>Removes the link and ends the process.</summary>
+        public void Stop(string why, int exitCode = 0)
+        {
+            lock (stopping)
+            {
+                Console.WriteLine(why + ": removing " + LinkName + ", quitting");
+                Dispose();
+                Environment.Exit(exitCode);
+            }
+        }
+
+        // SIGINT and SIGTERM through Mono.Posix's UnixSignal (part of Mono; loaded by name so that the
+        // build needs nothing more); end of stdin unless stdin is /dev/null (a background job).
+        public void WatchForStop()
+        {
+            try
+            {
+                var posix = Assembly.Load("Mono.Posix, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
+                foreach (string name in new[] { "SIGINT", "SIGTERM" })
+                {
+                    object signum = Enum.Parse(posix.GetType("Mono.Unix.Native.Signum", true), name);
+                    var signal = (WaitHandle)Activator.CreateInstance(posix.GetType("Mono.Unix.UnixSignal", true), signum);
+                    StopAfter(() => signal.WaitOne(), name);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("signals not watched (" + ex.Message + "): quit with end of stdin");
+            }
+            if (ReadLink("/proc/self/fd/0") != "/dev/null")
+            {
+                StopAfter(() => Console.In.ReadToEnd(), "end of stdin");
+            }
+        }
+
+        private void StopAfter(Action wait, string why)
+        {
+            new Thread(() =>
+            {
+                wait();
+                Stop(why);
+            }) { IsBackground = true }.Start();
         }
 
         private static int Check(int result, string what) =>
