@@ -329,6 +329,39 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void TheSlipReadingBoxAsksForThePulsesAndEachAnswerFillsTheRollerSpeedBoxes()
+        {
+            using (StartedProgram program = Bench("1"))
+            {
+                int requests = 0;
+                bool running = true;
+                // The device answers at once, while the program still sleeps after its send.
+                Thread device = new Thread(() =>
+                {
+                    byte[] buffer = new byte[64];
+                    while (running)
+                        if (program.Instrument.Read(buffer, 50) > 0)
+                        {
+                            requests++;
+                            program.Instrument.Write(StartedProgram.ReplyFrame(0x04, 0x0F, 0xA0, 0x00, 0x0C, 0x00, 0x0D, 0x00, 0xFA));
+                        }
+                });
+                device.Start();
+                CheckBox poll = program.Get<CheckBox>("checkBox_Readshishi_HYL");
+                poll.Checked = true;
+                // A 47 mm roller with 6 holes: 12 pulses are 4.25 km/h and 8 turns.
+                bool shown = program.Until(() => program.Get<TextBox>("textBox_L_sangunxiansudu").Text == "4.25" && requests >= 2);
+                poll.Checked = false;
+                running = false;
+                device.Join();
+                Assert.True(shown, program.Log);
+                Assert.Equal("4.61", program.Get<TextBox>("textBox_R_sangunxiansudu").Text);
+                Assert.Equal("8.00", program.Get<TextBox>("textBox_L_sangunRmp").Text);
+                Assert.True(program.Get<Button>("buttonSave").Enabled);
+            }
+        }
+
         #endregion
 
         #region the parser's rules

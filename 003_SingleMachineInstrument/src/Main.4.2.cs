@@ -485,12 +485,12 @@ namespace SingleMachineInstrument
 
                         if (checkBox_Readshishi_HYL.Checked)
                         {
-                            Sendmcu(ContrlCmd.ReadSpeed, richTextBox_ConfigShowMsg, "读取脉冲信号", true);
                             // Ticking this box switches later ticks to the fixed-query branch, so
                             // the bench checkboxes are no longer polled until ParameterConfigFlag
                             // is cleared.
                             ParameterConfigFlag = true;
                             zdt_readshishi_hyl = true;
+                            Sendmcu(ContrlCmd.ReadSpeed, richTextBox_ConfigShowMsg, "读取脉冲信号", true);
                         }
 
                         if (checkBox_xj_GetshishiForceData.Checked)
