@@ -217,9 +217,9 @@ namespace Tests
         [Fact]
         public void AProtocol0CourseIsSavedInTheProcessDataFolderAndLoadedBackIntoTheChart()
         {
-            string folder = Path.Combine(Application.StartupPath, "过程数据");
-            if (Directory.Exists(folder))
-                Directory.Delete(folder, true);
+            // The build makes the folder beside the program; the test host runs it from its own folder.
+            Assert.True(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace("/tests/bin/", "/003_SingleMachineInstrument/bin/"), "过程数据")));
+            string folder = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "过程数据")).FullName;
             try
             {
                 using (StartedProgram program = Bench("0"))

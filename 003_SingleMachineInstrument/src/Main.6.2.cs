@@ -491,7 +491,6 @@ namespace SingleMachineInstrument
                 // The file name carries a timestamp to the second, so two saves within the same
                 // second write into the same file.
                 String zdt_FileName = Application.StartupPath + "\\过程数据\\zdt_" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".ini";
-                System.IO.Directory.CreateDirectory(Application.StartupPath + "\\过程数据");
                 // The samples carry no time stamps. Their spacing depends on the serial link
                 // speed, as this note records in the file.
                 IniIO.INI.WriteIni("制动台过程数据", "数据说明", "每个数据间隔时间由串口通讯速度决定", zdt_FileName);

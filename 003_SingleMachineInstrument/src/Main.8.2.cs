@@ -289,7 +289,6 @@ namespace SingleMachineInstrument
 				// The file name carries the time to the second. Two saves within the same second
 				// target the same file and overwrite its keys.
 				string _fn = "pbt_" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".ini";
-				System.IO.Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + @"\过程数据");
 				// Every key goes into one section of a file under the 过程数据 folder next to the
 				// executable. The loader below reads back the same section and key names, so both
 				// must change together.
