@@ -260,7 +260,7 @@ namespace SingleMachineInstrument
 
                         switch (DeviceType)
                         {
-                            case "平板制动台":
+                            case "平板检验台":
                                 // Each engineering value is (raw − zero) × ratio, truncated to
                                 // short. Large ratios can wrap past ±32767.
                                 pb_LFbrake = (short)((ChannelSignal(PB_USchannel[0], InstrumentReciveData) - PB_Zero[0]) * PB_Ratio[0]);
@@ -396,7 +396,7 @@ namespace SingleMachineInstrument
                                 AnalysisCmdInfoShow("平板测量结束！", richTextBox_ConfigShowMsg, Color.Red);
                                 this.BeginInvoke(new Action(() =>
                                 {
-                                    toolStripButton23.Text = "开始单机测量";
+                                    toolStripButton23.Text = "开始单机测试";
                                 }));
                             }
                         }
