@@ -45,7 +45,7 @@ namespace Tests
             return Ascii("ZD").Concat(values.SelectMany(v => new[] { (byte)v, (byte)(v >> 8) })).Concat(Ascii(cells + state + "E")).ToArray();
         }
 
-        private static double[] Points(StartedProgram program, string chart, string series)
+        internal static double[] Points(StartedProgram program, string chart, string series)
         {
             DataPointCollection points = program.Get<Chart>(chart).Series[series].Points;
             return (double[])typeof(DataPointCollection).GetMethod("ToArray", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(points, null);
@@ -60,7 +60,7 @@ namespace Tests
         }
 
         /// <summary>Runs a click that opens a file dialog and opens the given file in it.</summary>
-        private static void OpenFile(StartedProgram program, string file, Action click)
+        internal static void OpenFile(StartedProgram program, string file, Action click)
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
