@@ -57,7 +57,7 @@ namespace Instrument
                 case "ST":
                     return SideSlip(letter, echo, zero);
                 case "LZ":  // both protocols answer "LZcER": protocol 1's parser takes one byte past 'E' when an 'R' is there
-                    return letter == 'G' ? Ascii("G00", Cells(3), new[] { Byte("wheel", 2) }, "E") : Ascii(prefix + letter + "ER");
+                    return letter == 'G' ? Ascii("G00", Cells(3), new[] { Letter(Reading("wheel", 3)[2]) }, "E") : Ascii(prefix + letter + "ER");
                 case "XJ":  // the suspension parser has no protocol switch: echoes end in "RE"
                     return letter == 'G' ? PhotoCells() : letter == 'N' ? Suspension() : Streamed(letter, prefix + letter + "RE", Suspension);
                 case "PB":
@@ -243,8 +243,6 @@ namespace Instrument
 
         /// <summary>Photo-cells 1..count from the values file, 'N' where not given.</summary>
         private byte[] Cells(int count) => Reading("cells", count).Select(Letter).ToArray();
-
-        private byte Byte(string key, int index) => (byte)Reading(key, index + 1)[index];
 
         private static byte Letter(double value) => value == 0 ? (byte)'N' : (byte)value;
 
