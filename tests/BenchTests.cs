@@ -54,18 +54,6 @@ namespace Tests
             program.Instrument.Write(Bytes(reply));
         }
 
-        /// <summary>Ticks a polling box until timer1 has sent its query at least once.</summary>
-        private static string Poll(StartedProgram program, string box)
-        {
-            CheckBox check = program.Get<CheckBox>(box);
-            Timer off = new Timer { Interval = 300 };
-            off.Tick += (sender, e) => { off.Stop(); check.Checked = false; };
-            check.Checked = true;
-            off.Start();
-            program.Until(() => !check.Checked);
-            return Encoding.ASCII.GetString(program.Sent());
-        }
-
         private static string Text(StartedProgram program, string name)
         {
             return program.Get<Control>(name).Text;
@@ -188,7 +176,7 @@ namespace Tests
                 Color wheelLoadClear = Back(program, "button28"), plateLoad = Back(program, "button34");
                 Command(program, "button57", "XJBE", "XJBRE");
                 Assert.True(program.Until(() => program.Log.Contains("仪表响应:XJBRE")));
-                Assert.StartsWith("XJGE", Poll(program, "checkBox_xj_GetSingleGDData"));
+                Assert.StartsWith("XJGE", program.Poll("checkBox_xj_GetSingleGDData"));
                 program.Instrument.Write(Bytes("GYNYNNNE"));
                 program.Get<CheckBox>("checkBox_xj_GetshishiForceData").Checked = true;
                 Assert.True(program.Until(() => Text(program, "checkBox_xj_GetshishiForceData") == "停止连续获取实时数据"));

@@ -51,33 +51,14 @@ namespace Tests
             return (double[])typeof(DataPointCollection).GetMethod("ToArray", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(points, null);
         }
 
-        /// <summary>Lets the program work until the condition holds, at most the given seconds.</summary>
-        private static bool Until(Func<bool> condition, int seconds)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !condition(); Thread.Sleep(20))
-                Application.DoEvents();
-            return condition();
-        }
-
         /// <summary>Runs a click that opens a file dialog and opens the given file in it.</summary>
         internal static void OpenFile(StartedProgram program, string file, Action click)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            program.OnDialog(form =>
             {
-                foreach (Form form in Application.OpenForms)
-                    if (form != program.Main && form != program.Login)
-                    {
-                        timer.Stop();
-                        form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                        form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                        return;
-                    }
-            };
-            timer.Start();
-            click();
-            timer.Stop();
-            Application.DoEvents();
+                form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            }, click);
         }
 
         #region J16 manual commands and live values
@@ -195,8 +176,8 @@ namespace Tests
                 {
                     program.Click("toolStripButton_zdt_shishidata");
                     program.Click("button19");
-                    Assert.True(Until(() => program.Log.Contains("出车完毕!"), 40), program.Log);
-                    Assert.True(Until(() => program.Get<TextBox>("textBox_zdt_R_MaxBrake").Text == "790", 2));
+                    Assert.True(program.Until(() => program.Log.Contains("出车完毕!"), 40), program.Log);
+                    Assert.True(program.Until(() => program.Get<TextBox>("textBox_zdt_R_MaxBrake").Text == "790", 2));
                     Assert.Equal("810", program.Get<TextBox>("textBox_zdt_L_MaxBrake").Text);
                 }
                 finally
@@ -313,13 +294,7 @@ namespace Tests
         {
             using (StartedProgram program = Bench("0"))
             {
-                CheckBox poll = program.Get<CheckBox>("checkBox_zdt_getgdinfo");
-                Timer untick = new Timer { Interval = 300 };
-                untick.Tick += (sender, e) => { untick.Stop(); poll.Checked = false; };
-                poll.Checked = true;
-                untick.Start();
-                Assert.True(program.Until(() => !poll.Checked));
-                Assert.Matches("^(ZDGE){2,}$", Encoding.ASCII.GetString(program.Sent()));
+                Assert.Matches("^(ZDGE){2,}$", program.Poll("checkBox_zdt_getgdinfo"));
 
                 program.Instrument.Write(Ascii("GYNNYNYE"));
                 string[] boxes = { "textBox_zdtmeter_gd1", "textBox_zdtmeter_gd2", "textBox_zdtmeter_gd3", "textBox_zdtmeter_gd4", "textBox_zdtmeter_gd5", "textBox_zdtmeter_gd6" };

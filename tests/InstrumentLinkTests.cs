@@ -39,24 +39,10 @@ namespace Tests
             return program.Get<List<byte>>("Com_Recive");
         }
 
-        /// <summary>Runs a click that asks Yes/No and answers it with the button of the given result.</summary>
-        private static void Choose(StartedProgram program, DialogResult result, Action click)
+        /// <summary>Answers a Yes/No box with the button of the given result.</summary>
+        private static Action<Form> Answering(DialogResult result)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                    if (form != program.Main && form != program.Login)
-                    {
-                        timer.Stop();
-                        form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == result.ToString()).PerformClick();
-                        return;
-                    }
-            };
-            timer.Start();
-            click();
-            timer.Stop();
-            Application.DoEvents();
+            return form => form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == result.ToString()).PerformClick();
         }
 
         #region J3 port
@@ -340,10 +326,10 @@ namespace Tests
                 byte[] codes = { 0x09, 0x0A, 0x0B, 0x0C, 0x0D, 0x0E, 0x0F, 0x10, 0x19, 0x1A };
                 for (int n = 1; n <= 10; n++)
                     program.Get<TextBox>("textBox_AD" + n + "_K").Text = (n * 0.5f).ToString();
-                Choose(program, DialogResult.No, () => program.Click("button9"));
+                program.OnDialog(Answering(DialogResult.No), () => program.Click("button9"));
                 Assert.Empty(program.Sent());
 
-                Choose(program, DialogResult.Yes, () => program.Click("button9"));
+                program.OnDialog(Answering(DialogResult.Yes), () => program.Click("button9"));
                 byte[][] frames = codes.Select((c, i) => Frame(0x2A, new byte[] { 0x01, c }.Concat(BitConverter.GetBytes((i + 1) * 0.5f)).ToArray())).ToArray();
                 Assert.Equal(Frames(frames.Concat(new[] { Frame(0x31) }).ToArray()), program.Sent());
             }

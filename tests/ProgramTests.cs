@@ -159,16 +159,53 @@ namespace Tests
         }
 
         /// <summary>
-        /// Lets the program work until the condition holds, at most five seconds.
+        /// Lets the program work until the condition holds, at most the given seconds.
         /// </summary>
-        public bool Until(Func<bool> condition)
+        public bool Until(Func<bool> condition, int seconds = 5)
         {
-            for (int wait = 0; wait < 100 && !condition(); wait++)
+            for (int wait = 0; wait < seconds * 20 && !condition(); wait++)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
             }
             return condition();
+        }
+
+        /// <summary>
+        /// Runs a click that opens a dialog and answers the dialog with the given action.
+        /// </summary>
+        public void OnDialog(Action<Form> answer, Action click)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form != Main && form != Login)
+                    {
+                        timer.Stop();
+                        answer(form);
+                        return;
+                    }
+            };
+            timer.Start();
+            click();
+            timer.Stop();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Ticks a bench polling box until timer1 has sent its query, and returns what was sent. While
+        /// a box is ticked, each tick's send sleeps longer than the tick, so a timer unticks it.
+        /// </summary>
+        public string Poll(string box)
+        {
+            CheckBox check = Get<CheckBox>(box);
+            Timer off = new Timer { Interval = 300 };
+            off.Tick += (sender, e) => { off.Stop(); check.Checked = false; };
+            check.Checked = true;
+            off.Start();
+            Assert.True(Until(() => !check.Checked));
+            return System.Text.Encoding.ASCII.GetString(Sent());
         }
 
         public void Dispose()
