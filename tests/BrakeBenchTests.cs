@@ -333,6 +333,7 @@ namespace Tests
                 Assert.True(shown, program.Log);
                 Assert.Equal("4.61", program.Get<TextBox>("textBox_R_sangunxiansudu").Text);
                 Assert.Equal("8.00", program.Get<TextBox>("textBox_L_sangunRmp").Text);
+                Assert.Equal("左滑移：12|43.2HZ;右滑移：13|46.8HZ", program.Get<Label>("label201").Text);
                 Assert.True(program.Get<Button>("buttonSave").Enabled);
             }
         }
