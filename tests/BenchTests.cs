@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using IniIO;
 using Xunit;
@@ -347,6 +349,28 @@ namespace Tests
                 program.Click("button67");
                 Assert.True(program.Until(() => program.Log.Contains("加载LED第二行内容动态显示信息")));
                 Assert.Contains("  请缓速前行  ", Encoding.GetEncoding("GB2312").GetString(program.Sent()));
+            }
+        }
+
+        [Fact]
+        public void TheTwoWheelRunEndsOnceBothPositionCellsSeeTheVehicle()
+        {
+            using (StartedProgram program = Started("摩托车检验台", "5"))
+            {
+                Command(program, "toolStripButton43", "ZDdE", "ZDdER", "ZDd0150016009000800YYYYYNE");
+                Assert.True(program.Until(() => Text(program, "textBox_mtc_rightLz") == "0800"));
+                RichTextBox log = program.Get<RichTextBox>("richTextBox_ConfigShowMsg");
+                StringBuilder shown = new StringBuilder();
+                log.TextChanged += (sender, e) => shown.Append(log.Text);
+                program.Click("button67");
+                // The first poll comes after 3 s and a 20-step countdown; the timeout would take 80 s.
+                Thread run = program.Get<Thread>("thddetection");
+                Assert.True(program.Until(() => !run.IsAlive, 20), shown.ToString());
+                Assert.Contains("车辆已到位，举升降...", shown.ToString());
+                List<byte> led = new List<byte>();
+                for (byte[] part; (part = program.Sent()).Length > 0;)
+                    led.AddRange(part);
+                Assert.DoesNotContain("等待到位超时", Encoding.GetEncoding("GB2312").GetString(led.ToArray()));
             }
         }
 

@@ -622,13 +622,14 @@ namespace SingleMachineInstrument
                     LED_dynamic("等待到位超时", "检测结束", 0);
                     return;
                 }
-                // 0x59 on both GD1 and GD2 is read as "vehicle in position". Nothing breaks the
-                // loop at that point, so polling and the countdown continue until the timeout.
+                // 0x59 on both GD1 and GD2 is read as "vehicle in position". The run ends after
+                // the lift's countdown.
                 if (Instrument_GD1 == 0X59 && Instrument_GD2 == 0X59)
                 {
                     AnalysisCmdInfoShow("车辆已到位，举升降...", richTextBox_ConfigShowMsg, Color.Lime);
                     LED_dynamic("车辆已到位", "举升下降...", 0);
                     MeausreCalcTime(5, 1, "车辆已到位", "举升降中...");
+                    return;
                 }
             }
         }
