@@ -124,14 +124,17 @@ namespace Detection
         /// </summary>
         public static void ty_cjk_DemrcateRatioRead(string MasterKey, string ChildKey)
         {
-            UseData.PB_Zero[0] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[1] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[2] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[3] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[4] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[5] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[6] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
-            UseData.PB_Zero[7] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini"));
+            switch (ChildKey)
+            {
+                case "通道1": UseData.PB_Zero[0] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道2": UseData.PB_Zero[1] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道3": UseData.PB_Zero[2] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道4": UseData.PB_Zero[3] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道5": UseData.PB_Zero[4] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道6": UseData.PB_Zero[5] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道7": UseData.PB_Zero[6] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+                case "通道8": UseData.PB_Zero[7] = short.Parse(INI.ReadIni(MasterKey, ChildKey, "./InstrumentConfig.ini")); break;
+            }
         }
         #endregion
 
