@@ -53,7 +53,7 @@ namespace AoutMatic
         //让电机停止
         public static short Contrl_Motor_Stop = 0x0003;
         /// <summary>
-        /// Sends the static SlavedAddress, then funccmd and databyte, then a CRC with its high byte
+        /// Sends slaveaddress, then funccmd and databyte, then a CRC with its high byte
         /// first. It pauses before and after the write. Every exception is swallowed, so the caller
         /// gets no sign that the send failed.
         /// </summary>
@@ -68,48 +68,46 @@ namespace AoutMatic
                 switch (sleep_time)
                 {
                     case 1200:
-                        // Integer division: 32 divided by any rate listed here is 0. The delay
-                        // therefore becomes 0 ms, and only a rate not listed keeps the starting
-                        // value of 1.
-                        float_intervl = (32 / sleep_time);
+                        // 32 bit-times at any rate listed here, in seconds. Only a rate not
+                        // listed keeps the starting value of 1.
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 2400:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 4800:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 9600:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 19200:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 38400:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 56000:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 57600:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 115200:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                 }
                 datalist.Clear();
 
-                // Worked numbers: a listed rate gives 0 * 1000 * 1.5 = 0 ms. Any other rate gives
-                // 1 * 1000 * 1.5 = 1500 ms. Values below 1 are multiplied by 10 before being
-                // truncated to int.
+                // Worked numbers: a listed rate gives 32 / rate * 1000 * 1.5 ms, about 5 ms at 9600.
+                // Any other rate gives 1 * 1000 * 1.5 = 1500 ms. Values below 1 are multiplied by
+                // 10 before being truncated to int.
                 float_intervl = (float_intervl * 1000) * 1.5F;
                 timer_for_interval = (int)(float_intervl < 1 ? float_intervl * 10 : float_intervl);
 
                 Thread.Sleep(timer_for_interval);
 
-                // The address comes from the static field, not from the slaveaddress argument.
-                datalist.Add(SlavedAddress);
+                datalist.Add(slaveaddress);
                 datalist.Add(funccmd);
                 if (databyte.Count > 0) datalist.AddRange(databyte);
                 // The CRC covers the address, the function code and the data only, so it has to be
@@ -148,35 +146,35 @@ namespace AoutMatic
                 switch (sleep_time)
                 {
                     case 1200:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 2400:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 4800:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 9600:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 19200:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 38400:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 56000:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 57600:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                     case 115200:
-                        float_intervl = (32 / sleep_time);
+                        float_intervl = (32F / sleep_time);
                         break;
                 }
 
-                // Pacing is the same as for the read: 0 ms at the listed rates and 1500 ms
+                // Pacing is the same as for the read: 32 bit-times at the listed rates and 1500 ms
                 // otherwise.
                 float_intervl = (float_intervl * 1000) * 1.5F;
                 timer_for_interval = (int)(float_intervl < 1 ? float_intervl * 10 : float_intervl);
@@ -198,7 +196,7 @@ namespace AoutMatic
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }
