@@ -52,9 +52,10 @@ namespace AoutMatic
                                 flag = Serialdatalist(ref Wait_datalist, Roslve_cgjData_success);
                             }
                             break;
-                        // A frame with a valid header and tail but another command is left in the
-                        // buffer and is not removed.
+                        // A frame with a valid header and tail but another command is removed
+                        // from the buffer without being handled.
                         default:
+                            Wait_datalist.RemoveRange(0, Roslve_cgjData_success.Length);
                             break;
                     }
                 }
