@@ -21,7 +21,7 @@ namespace Tests
                 SerialPort port = com;
                 BML.ReadSlavedInfoCmd(ref port, BML.StartHeader, 0x01, 0x03, new List<byte> { 0x0D, 0x00, 0x00, 0x01 }, 0);
                 byte[] read = ComPortTests.Received(converter);
-                Assert.Equal(new byte[] { 0x03, 0x0D, 0x00, 0x00, 0x01 }, read.Skip(1).Take(5));
+                Assert.Equal(new byte[] { 0x01, 0x03, 0x0D, 0x00, 0x00, 0x01 }, read.Take(6));
                 Assert.Equal(WithCrc(read.Take(6)), read);
 
                 List<byte> write = new List<byte> { 0x01, 0x06, 0x20, 0x00, 0x00, 0x01 };

@@ -93,7 +93,7 @@ namespace AoutMation
                 // The same pause is taken before and after the write, so each call blocks for
                 // about twice slicesend.
                 System.Threading.Thread.Sleep(slicesend);
-                Send_CmdList.Add(SlavedAddress);
+                Send_CmdList.Add(slaveaddress);
                 Send_CmdList.Add(funccmd);
                 if(databyte.Count>0) Send_CmdList.AddRange(databyte);            
                 CRC_check=IniIO.ComPort.CRC_Check_16_1(Send_CmdList);
@@ -169,6 +169,7 @@ namespace AoutMation
             }
             catch(Exception)
             {
+                throw;
             }
         }
     }
