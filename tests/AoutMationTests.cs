@@ -107,7 +107,7 @@ namespace Tests
             Assert.Empty(recv);
             recv.AddRange(other);
             Assert.False(cgj.cgj_dataRoslve(ref recv, taken));
-            Assert.Equal(other, recv);
+            Assert.Equal(other.Skip(1), recv);
         }
     }
 

@@ -11,8 +11,8 @@ namespace AoutMation
         /// <summary>
         /// Checks the head of Wait_datalist for one frame the length of Roslve_cgjData_success:
         /// first byte 0x41, last byte 0x43, and bytes 1 and 2 read as an ASCII command. Only "II"
-        /// is copied out and removed; a frame with another command stays in the buffer and false is
-        /// returned.
+        /// is copied out and removed; for a frame with another command the first byte is dropped and
+        /// false is returned.
         /// </summary>
         public bool cgj_dataRoslve(ref List<byte> Wait_datalist, byte[] Roslve_cgjData_success)
         {
@@ -34,6 +34,9 @@ namespace AoutMation
                                 checkflag= Serialdatalist(ref Wait_datalist, Roslve_cgjData_success);
                                 break;
                             }
+                        default:
+                            Wait_datalist.RemoveAt(0);
+                            break;
                     }
                 }
                 else
