@@ -19,7 +19,7 @@ namespace SingleMachineInstrument
             int jj = 0;
             string s1;
             string s2;
-            while (true)
+            while (a == 1)
             {
                 if (a == 1)
                 {
