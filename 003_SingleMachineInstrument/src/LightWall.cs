@@ -26,6 +26,8 @@ namespace SingleMachineInstrument
        private int RowHeight;
        private bool Ethernet;
        private Panel[] PanGather;
+       private readonly object lightLock = new object();
+       private volatile bool resolveStop;
 
        private void Light80()
        {
@@ -82,7 +84,10 @@ namespace SingleMachineInstrument
        /// <param name="e"></param>
        public void Comusing_Recive(object sender, SerialDataReceivedEventArgs e)//串口数据接收事件
        {
-          ComPort.Receiver_ComPortData_byte(ref Com, ref Lightdata);                 
+          lock (lightLock)
+          {
+              ComPort.Receiver_ComPortData_byte(ref Com, ref Lightdata);
+          }
      
        }
      
@@ -155,15 +160,16 @@ namespace SingleMachineInstrument
 
        public void Light_Resolve()
        {
-           try
+           while (!resolveStop)
            {
-               while (true)
+               try
                {
                    Thread.Sleep(10);//
 
                    if (Com.IsOpen)
                    {
 
+                       lock (lightLock)
                        for (int i = 0; i < lightshowdata.Length; i++)
                        {
                            if (Lightdata.Count >= 7)
@@ -196,13 +202,13 @@ namespace SingleMachineInstrument
                    }
 
                }
-           }
 
-           catch (Exception ex)
-           {
+               catch (Exception ex)
+               {
 
-               MessageBox.Show(ex.ToString());
+                   MessageBox.Show(ex.ToString());
 
+               }
            }
 
        }
@@ -382,6 +388,12 @@ namespace SingleMachineInstrument
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                resolveStop = true;
+                if (Com.IsOpen) Com.Close();
+                Com.Dispose();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
