@@ -482,7 +482,7 @@ namespace SingleMachineInstrument
                                 {
                                     // For any other station type, this reply is dropped without
                                     // touching textBox_Hex.
-                                    if (DeviceType == "转角检验台")
+                                    if (DeviceType == "制动检验台")
                                     {
                                         this.Invoke(new MethodInvoker(delegate
                                         {
