@@ -638,7 +638,7 @@ namespace SingleMachineInstrument
             {
                 // Under the same code, the sub-code at index j chooses between the value screen
                 // and the sensor screen.
-                if ((VersionNo == 1 ? 0x1d : 0x0d) == j)
+                if ((VersionNo == 1 ? 0x1d : 0x0d) == InstrumentReciveData[j])
                     updatechtvaule();
                 else
                     updatachtmeter_again();
