@@ -71,20 +71,19 @@ namespace SingleMachineInstrument
             this.textBox_Hex.Text = "PB获取光电信息（Hex）：Hex格式：" + this.hexList + "；ASCII格式：" + this.EverOne_DataAsciiType_GB2312 + "//频率：" + this.frequency2 + "Hz";
         }
         /// <summary>
-        /// A lamp is lime only when pb_dwgd equals its single-bit value exactly. If the value is 0
-        /// or has several bits set, all eight lamps show red. For example, 3 lights neither gd1 nor
-        /// gd2.
+        /// A lamp is lime when its bit is set in pb_dwgd and red when it is clear. If the value is
+        /// 0, all eight lamps show red. For example, 3 lights gd1 and gd2.
         /// </summary>
         public void Instrument_Pb_GetDwgd_Open()
         {
-            this.textBox_pbt_gd1.BackColor = ((this.pb_dwgd == 1) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd2.BackColor = ((this.pb_dwgd == 2) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd3.BackColor = ((this.pb_dwgd == 4) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd4.BackColor = ((this.pb_dwgd == 8) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd5.BackColor = ((this.pb_dwgd == 16) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd6.BackColor = ((this.pb_dwgd == 32) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd7.BackColor = ((this.pb_dwgd == 64) ? Color.Lime : Color.Red);
-            this.textBox_pbt_gd8.BackColor = ((this.pb_dwgd == 128) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd1.BackColor = (((this.pb_dwgd & 1) == 1) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd2.BackColor = (((this.pb_dwgd & 2) == 2) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd3.BackColor = (((this.pb_dwgd & 4) == 4) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd4.BackColor = (((this.pb_dwgd & 8) == 8) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd5.BackColor = (((this.pb_dwgd & 16) == 16) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd6.BackColor = (((this.pb_dwgd & 32) == 32) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd7.BackColor = (((this.pb_dwgd & 64) == 64) ? Color.Lime : Color.Red);
+            this.textBox_pbt_gd8.BackColor = (((this.pb_dwgd & 128) == 128) ? Color.Lime : Color.Red);
         }
         
             //pb空闲返回
