@@ -297,6 +297,18 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void OnTheWheelLoadBenchTheFrontPlateChannelIsReadWithTheLeftAndRight()
+        {
+            using (StartedProgram program = Unlocked(ini => INI.WriteIni("SysteamConfig", "仪表用途", "轮重检验台", ini)))
+            {
+                program.Click("comboBox_AD_zdt_use_signalnum_read");
+                Assert.Equal(Frames(Enumerable.Range(1, 3).Select(n => Frame(0x2B, 0x01, (byte)n)).ToArray()), program.Sent());
+                program.Reply(0x2B, 0x01, 3, 6);
+                Assert.True(program.Until(() => program.Get<ComboBox>("comboBox_AD_lz_front_use_num").Text == "6"));
+            }
+        }
+
         #endregion
 
         #region J9 K, zero, clear, calibration

@@ -142,6 +142,7 @@ namespace SingleMachineInstrument
                 case "轮重检验台":
                     Sendmcu(ContrlCmd.ReadInnerParaUse_Force1, richTextBox_ConfigShowMsg, "读取轮重台左板使用通道", true);
                     Sendmcu(ContrlCmd.ReadInnerParaUse_Force2, richTextBox_ConfigShowMsg, "读取轮重台右板使用通道", true);                  
+                    Sendmcu(ContrlCmd.ReadInnerParaUse_Force3, richTextBox_ConfigShowMsg, "读取轮重台前板使用通道", true);
                     break;
                 case "平板检验台":
                     Sendmcu(ContrlCmd.ReadInnerParaUse_Force1, richTextBox_ConfigShowMsg, "读取平板左前制动使用通道", true);

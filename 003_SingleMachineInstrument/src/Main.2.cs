@@ -477,6 +477,7 @@ namespace SingleMachineInstrument
 
                     Sendmcu(ContrlCmd.ReadInnerParaUse_Force1, richTextBox_ConfigShowMsg, "读取轮重台左板使用通道", true);
                     Sendmcu(ContrlCmd.ReadInnerParaUse_Force2, richTextBox_ConfigShowMsg, "读取轮重台右板使用通道", true);
+                    Sendmcu(ContrlCmd.ReadInnerParaUse_Force3, richTextBox_ConfigShowMsg, "读取轮重台前板使用通道", true);
                     break;
                 case "悬架检验台":
 
