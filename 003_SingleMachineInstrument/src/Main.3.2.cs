@@ -63,7 +63,13 @@ namespace SingleMachineInstrument
                 // a state given after the start command.
                 Thread.Sleep(1500);
                 //通过判断制动工控机状态直到进入就绪状态
-                while (zdt_workState != 89) { };
+                if (!zdt_WaitReady())
+                {
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_BrakeMotorStop_Protocol_1, richTextBox_ConfigShowMsg, ("停止左右电机"), false);
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_AirUP_Protocol_1, richTextBox_ConfigShowMsg, "举升升", false);
+                    AnalysisCmdInfoShow("超时！退出检测线程！", richTextBox_ConfigShowMsg, Color.Lime);
+                    return;
+                }
                 // The countdown prompt lasts five seconds, and recording starts only after it
                 // ends.
                 temp = 5;
@@ -180,7 +186,16 @@ namespace SingleMachineInstrument
                 AnalysisCmdInfoShow(("电机启动中..."), richTextBox_ConfigShowMsg, Color.Lime);
                 Thread.Sleep(1500);
                 //通过判断制动工控机状态直到进入就绪状态
-                while (zdt_workState != 89) { };
+                if (!zdt_WaitReady())
+                {
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_BrakeMotorStop_Protocol_1, richTextBox_ConfigShowMsg, ("停止左右电机"), false);
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_machineDown_Protocol_1, richTextBox_ConfigShowMsg, "发送液压下降命令", false);
+                    Thread.Sleep(5000);
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_YYMotorStop_Protocol_1, richTextBox_ConfigShowMsg, "发送液压电机停止命令", false);
+                    SendInstrument(EveroneInstrumentCMD.zdtInstrument_AirUP_Protocol_1, richTextBox_ConfigShowMsg, "举升升", false);
+                    AnalysisCmdInfoShow("超时！退出检测线程！", richTextBox_ConfigShowMsg, Color.Lime);
+                    return;
+                }
                 temp = 5;
                 while (temp != 0)
                 {
@@ -237,6 +252,18 @@ namespace SingleMachineInstrument
                 }
             #endregion 
             }
+        }
+
+        private bool zdt_WaitReady()
+        {
+            // Polls the stand state every 10 ms for up to 10 s.
+            for (int t = 0; t < 1000; t++)
+            {
+                if (zdt_workState == 89)
+                    return true;
+                Thread.Sleep(10);
+            }
+            return zdt_workState == 89;
         }
     }
 }

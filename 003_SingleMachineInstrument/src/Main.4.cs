@@ -322,7 +322,13 @@ namespace SingleMachineInstrument
                     SendInstrument(EveroneInstrumentCMD.zdtInstrument_StartMotor_Protocol_1, richTextBox_ConfigShowMsg, "发送普通制动测试命令", false);
                     AnalysisCmdInfoShow("电机启动中...", richTextBox_ConfigShowMsg, Color.Lime);
                     Thread.Sleep(1500);
-                    while (zdt_workState != 'Y') ;
+                    if (!zdt_WaitReady())
+                    {
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_BrakeMotorStop_Protocol_1, richTextBox_ConfigShowMsg, "停止左右电机", false);
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_AirUP_Protocol_1, richTextBox_ConfigShowMsg, "举升升", false);
+                        AnalysisCmdInfoShow("超时！退出检测线程！", richTextBox_ConfigShowMsg, Color.Lime);
+                        return;
+                    }
                     for (timeout = 5; timeout > 0; timeout--)
                     {
                         Thread.Sleep(1000);
@@ -404,7 +410,16 @@ namespace SingleMachineInstrument
                     SendInstrument(EveroneInstrumentCMD.zdtInstrument_StartMotor_Protocol_1, richTextBox_ConfigShowMsg, "发送加载制动测试命令", false);
                     AnalysisCmdInfoShow("电机启动中...", richTextBox_ConfigShowMsg, Color.Lime);
                     Thread.Sleep(1500);
-                    while (zdt_workState != 'Y') ;
+                    if (!zdt_WaitReady())
+                    {
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_BrakeMotorStop_Protocol_1, richTextBox_ConfigShowMsg, "停止左右电机", false);
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_machineDown_Protocol_1, richTextBox_ConfigShowMsg, "发送液压下降命令", false);
+                        Thread.Sleep(5000);
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_YYMotorStop_Protocol_1, richTextBox_ConfigShowMsg, "发送液压电机停止命令", false);
+                        SendInstrument(EveroneInstrumentCMD.zdtInstrument_AirUP_Protocol_1, richTextBox_ConfigShowMsg, "举升升", false);
+                        AnalysisCmdInfoShow("超时！退出检测线程！", richTextBox_ConfigShowMsg, Color.Lime);
+                        return;
+                    }
                     for (timeout = 5; timeout > 0; timeout--)
                     {
                         Thread.Sleep(1000);
@@ -449,6 +464,18 @@ namespace SingleMachineInstrument
                     break;
                 #endregion
             }
+        }
+
+        private bool zdt_WaitReady()
+        {
+            // Polls the stand state every 10 ms for up to 10 s.
+            for (int t = 0; t < 1000; t++)
+            {
+                if (zdt_workState == 'Y')
+                    return true;
+                Thread.Sleep(10);
+            }
+            return zdt_workState == 'Y';
         }
     }
 }
