@@ -98,9 +98,9 @@ namespace SingleMachineInstrument
                     break;
                 case "整备质量检验台":
                     type = 3;    //3通道 KT内阻+SJ电压+RK热电阻
-                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force1, type, comboBox_AD_zbzl_front_use_num.Text);
-                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force2, type, comboBox_AD_zbzl_left_use_num.Text);
-                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force3, type, comboBox_AD_zbzl_right_use_num.Text);
+                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force1, type, comboBox_AD_zbzl_left_use_num.Text);
+                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force2, type, comboBox_AD_zbzl_right_use_num.Text);
+                    InstrumentDATAmanage.SettingArrayValidByte8(ContrlCmd.SetInnerParaUse_Force3, type, comboBox_AD_zbzl_front_use_num.Text);
                     Sendmcu(ContrlCmd.SetInnerParaUse_Force1, richTextBox_ConfigShowMsg, "设置整备质量左板使用通道", true);
                     Sendmcu(ContrlCmd.SetInnerParaUse_Force2, richTextBox_ConfigShowMsg, "设置整备质量右板使用通道", true);
                     Sendmcu(ContrlCmd.SetInnerParaUse_Force3, richTextBox_ConfigShowMsg, "设置整备质量前板使用通道", true);
@@ -372,7 +372,7 @@ namespace SingleMachineInstrument
                         // DeviceType leaves the force values and the display unchanged.
                         switch (DeviceType)
                         {
-                            case "平板制动台":
+                            case "平板检验台":
                                 #region 平板制动值
                                 // Force is (raw - zero) * ratio, truncated to Int16. Example: raw
                                 // 1200, zero 200 and ratio 2.5 give 2500. In an unchecked context,
