@@ -116,9 +116,8 @@ namespace SingleMachineInstrument
         private void button1_Click(object sender, EventArgs e)
         {
             OpenCom();
-            // This toggles regardless of whether OpenCom actually opened or closed the port, so it
-            // can fall out of step after a failed open.
-            groupBox32.Enabled = groupBox32.Enabled ? false : true;//控制相关命令区开关
+            // This follows the actual port state after OpenCom, so a failed open leaves it off.
+            groupBox32.Enabled = MeterCom.IsOpen;//控制相关命令区开关
 
         }
         #endregion
@@ -551,10 +550,9 @@ namespace SingleMachineInstrument
                                     // shows the error message and skips the rest of this tick.
                                     chart_zdtshishi.Series["左制动"].Points.Add(Convert.ToInt64(zdt_LZbrake.Replace(" ", "")));
                                     chart_zdtshishi.Series["右制动"].Points.Add(Convert.ToInt64(zdt_RZbrake.Replace(" ", "")));
-                                    // Only the left series count is checked, and the check is for
-                                    // exactly 95, so left and right must always be added and
-                                    // removed together or the trim stops firing.
-                                    if (chart_zdtshishi.Series["左制动"].Points.Count == 95)
+                                    // Only the left series count is checked; once it reaches 95 or
+                                    // more, one point is removed from each series.
+                                    if (chart_zdtshishi.Series["左制动"].Points.Count >= 95)
                                     {
                                         chart_zdtshishi.Series["左制动"].Points.RemoveAt(0);
                                         chart_zdtshishi.Series["右制动"].Points.RemoveAt(0);

@@ -103,8 +103,8 @@ namespace SingleMachineInstrument
         private void button1_Click(object sender, EventArgs e)
         {
             OpenCom();
-            // groupBox32 flips on every click. It is not set from MeterCom.IsOpen.
-            groupBox32.Enabled = !(groupBox32.Enabled);
+            // groupBox32 follows the actual port state after OpenCom.
+            groupBox32.Enabled = MeterCom.IsOpen;
         }
         //仪表通讯参数设置事件 设置按钮
         private void button44_Click(object sender, EventArgs e)
@@ -556,11 +556,9 @@ namespace SingleMachineInstrument
                                     // and maximum updates for this tick are then skipped.
                                     chart_zdtshishi.Series["左制动"].Points.Add(Convert.ToInt64(zdt_LZbrake.Replace(" ", "")));
                                     chart_zdtshishi.Series["右制动"].Points.Add(Convert.ToInt64(zdt_RZbrake.Replace(" ", "")));
-                                    // Both series get one point per refresh, so checking the left
-                                    // count alone keeps them in step. Trimming at 95 leaves 94
-                                    // points. For example, 94 plus one new point is 95, and
-                                    // removing the oldest brings it back to 94.
-                                    if (chart_zdtshishi.Series["左制动"].Points.Count == 95)
+                                    // Only the left series count is checked; once it reaches 95 or
+                                    // more, one point is removed from each series.
+                                    if (chart_zdtshishi.Series["左制动"].Points.Count >= 95)
                                     {
                                         chart_zdtshishi.Series["左制动"].Points.RemoveAt(0);
                                         chart_zdtshishi.Series["右制动"].Points.RemoveAt(0);
