@@ -250,8 +250,8 @@ namespace SingleMachineInstrument
         }
 
         /// <summary>
-        /// Polls about once a second for up to 20 polls after an initial 2 s pause, and ends with a
-        /// timeout message on the LED. Both position sensors must read 'Y' for the arrival message.
+        /// Polls about once a second for up to 20 polls after an initial 2 s pause, and on timeout
+        /// ends with a timeout message on the LED. Both position sensors must read 'Y' for the arrival message.
         /// </summary>
         public void mtc_TwoWheel()
         {
@@ -276,6 +276,7 @@ namespace SingleMachineInstrument
                         this.AnalysisCmdInfoShow("车辆已到位，举升降...", this.richTextBox_ConfigShowMsg, Color.Lime);
                         LED_dynamic("车辆已到位", "举升下降...", 0);
                         MeausreCalcTime(5, 1, "车辆已到位", "举升降中...");
+                        return;
                     }
                 }
             }
