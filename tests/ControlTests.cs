@@ -258,6 +258,10 @@ namespace Tests
                 program.Click("button4");
                 Assert.Empty(program.Sent());
                 Assert.True(program.Until(() => program.Log.Contains("操作无效!第一行编码后字节数大于16")));
+
+                program.Get<TextBox>("waterMarkText_LED_Row1Default_DIsplay_Info").Text = "AB";
+                program.Click("button4");
+                Assert.Equal(Frame(0x2A, new byte[] { 0x05, 0x02, 0x41, 0x42 }.Concat(new byte[14]).ToArray()), program.Sent().Skip(8).Take(23));
             }
         }
 

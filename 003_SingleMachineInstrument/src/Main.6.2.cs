@@ -130,14 +130,16 @@ namespace SingleMachineInstrument
                 Bt_SetLedParameter_Display_default_Row2_Data = Gb2312.GetBytes(waterMarkText_LED_Row2Default_DIsplay_Info.Text);
 
                 //行1
+                Array.Clear(ContrlCmd.SetLedParameter_Display_default_Row1, 5, 16);
                 for (int i = 0; i < Bt_SetLedParameter_Display_default_Row1_Data.Length; i++)
                 {
                     // The text bytes start at offset 5 of the command frame. The bytes before that
                     // are header bytes, so a row of 16 bytes fills offsets 5 to 20. A shorter text
-                    // leaves the trailing bytes from the previous send in place.
+                    // leaves the trailing bytes zeroed.
                     ContrlCmd.SetLedParameter_Display_default_Row1[i + 5] = Bt_SetLedParameter_Display_default_Row1_Data[i];
                 }
                 //行2
+                Array.Clear(ContrlCmd.SetLedParameter_Display_default_Row2, 5, 16);
                 for (int i = 0; i < Bt_SetLedParameter_Display_default_Row2_Data.Length; i++)
                 {
                     ContrlCmd.SetLedParameter_Display_default_Row2[i + 5] = Bt_SetLedParameter_Display_default_Row2_Data[i];

@@ -224,6 +224,8 @@ namespace SingleMachineInstrument
 
                 temp = Gb2312.GetBytes(waterMarkText_LED_Row1Default_DIsplay_Info.Text);
                 temp2 = Gb2312.GetBytes(waterMarkText_LED_Row2Default_DIsplay_Info.Text);
+                Array.Clear(ContrlCmd.SetLedParameter_Display_default_Row1, 5, 16);
+                Array.Clear(ContrlCmd.SetLedParameter_Display_default_Row2, 5, 16);
 
                 for (int i = 0; i < temp.Length; i++)
                 {
