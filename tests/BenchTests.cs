@@ -318,6 +318,16 @@ namespace Tests
                 left.Text = "1";
                 program.Click("button51");
                 Assert.Equal("4", left.Text);
+
+                // Zero and calibration both read the left plate on its saved channel 4.
+                program.Instrument.Write(Card(100, 200, 300, 450, 500, 600, 700, 800));
+                Assert.True(program.Until(() => Text(program, "textBox_ZB_AD4") == "450"));
+                program.Click("button48");
+                Assert.Equal("450", INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini"));
+                program.Instrument.Write(Card(600, 200, 300, 950, 500, 600, 700, 800));
+                Assert.True(program.Until(() => Text(program, "textBox_ZB_AD4") == "950"));
+                program.Click("button49");
+                Assert.Equal("2", INI.ReadIni("整备质量", "左板Ratio", "./InstrumentConfig.ini"));
             }
         }
 

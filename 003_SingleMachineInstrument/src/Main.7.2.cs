@@ -37,31 +37,31 @@ namespace SingleMachineInstrument
                             // 2500 and a zero of 500 gives 1000 / 2000 = 0.5 per count. The
                             // divisor is an int, so a reading equal to the zero divides a float by
                             // zero and stores Infinity instead of throwing.
-                            PB_Ratio[0] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("1", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前制动零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[0] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[0], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前制动零点", "./InstrumentConfig.ini")));
                             break;
                         case "右前制动":
-                            PB_Ratio[1] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("2", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前制动零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[1] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[1], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前制动零点", "./InstrumentConfig.ini")));
                             break;
                         case "左后制动":
-                            PB_Ratio[2] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("3", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后制动零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[2] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[2], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后制动零点", "./InstrumentConfig.ini")));
                             break;
                         case "右后制动":
-                            PB_Ratio[3] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("4", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后制动零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[3] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[3], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后制动零点", "./InstrumentConfig.ini")));
                             break;
                         case "左前轮重":
                             // The four wheel-weight items reuse PB_Ratio slots 4 to 7 after the
-                            // brake items in slots 0 to 3. Channel numbers "1" to "8" here are
-                            // fixed literals, not the saved PB_USchannel mapping.
-                            PB_Ratio[4] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("5", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前轮重零点", "./InstrumentConfig.ini")));
+                            // brake items in slots 0 to 3. Each reads its channel from the saved
+                            // PB_USchannel mapping.
+                            PB_Ratio[4] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[4], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前轮重零点", "./InstrumentConfig.ini")));
                             break;
                         case "右前轮重":
-                            PB_Ratio[5] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("6", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前轮重零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[5] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[5], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前轮重零点", "./InstrumentConfig.ini")));
                             break;
                         case "左后轮重":
-                            PB_Ratio[6] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("7", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后轮重零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[6] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[6], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后轮重零点", "./InstrumentConfig.ini")));
                             break;
                         case "右后轮重":
-                            PB_Ratio[7] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal("8", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后轮重零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[7] = float.Parse(TextBox_BdValue.Text.Trim()) / (ChannelSignal(PB_USchannel[7], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后轮重零点", "./InstrumentConfig.ini")));
                             break;
 
                     }
@@ -405,7 +405,7 @@ namespace SingleMachineInstrument
         }//关闭测试页
         /// <summary>
         /// Curb-weight calibration shares PB_Ratio slots 0 to 2 with the brake bench and overwrites
-        /// them in memory. It uses fixed channels "1" to "3" and saves immediately in each case.
+        /// them in memory. It uses the configured channels in PB_USchannel and saves immediately in each case.
         /// </summary>
         private void button49_Click(object sender, EventArgs e)//整备质量标定
         {
@@ -419,15 +419,15 @@ namespace SingleMachineInstrument
                         case "左板":
                             // This works the same way as the brake calibration: entered value /
                             // (reading − zero from the curb-weight section).
-                            PB_Ratio[0] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal("1", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[0] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal(PB_USchannel[0], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "左板Ratio", PB_Ratio[0].ToString().Trim(), "./InstrumentConfig.ini");
                             break;
                         case "右板":
-                            PB_Ratio[1] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal("2", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "右板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[1] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal(PB_USchannel[1], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "右板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "右板Ratio", PB_Ratio[1].ToString().Trim(), "./InstrumentConfig.ini");
                             break;
                         case "前板":
-                            PB_Ratio[2] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal("3", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "前板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[2] = float.Parse(comboBox_zb_Demarcate_Value.Text.Trim()) / (ChannelSignal(PB_USchannel[2], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "前板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "前板Ratio", PB_Ratio[2].ToString().Trim(), "./InstrumentConfig.ini");
                             break;
 
@@ -466,8 +466,8 @@ namespace SingleMachineInstrument
             comboBox_ZB_Channel_F.Text = PB_USchannel[2];
         }
         /// <summary>
-        /// The zero points are read on the configured channels in PB_USchannel, unlike calibration,
-        /// which uses fixed channels 1 to 3. The three zero keys are saved together, with no check
+        /// The zero points are read on the configured channels in PB_USchannel, the same channels
+        /// calibration uses. The three zero keys are saved together, with no check
         /// that a frame has been received.
         /// </summary>
         private void button48_Click(object sender, EventArgs e)//整备零点
