@@ -229,6 +229,17 @@ namespace Tests
                     Assert.Equal(new double[] { 350, 420 }, Points(program, "chart_zdt_CourseData", "左"));
                     Assert.Equal(new double[] { 340, 415 }, Points(program, "chart_zdt_CourseData", "右"));
                     Assert.Equal("前轴", program.Get<TextBox>("waterMarkTextBox1").Text);
+
+                    // A right value that is no number is not recorded, so the right side is shorter.
+                    program.Click("button30");
+                    program.Sent();
+                    program.Instrument.Write(Ascii("B03600350E"));
+                    program.Instrument.Write(Ascii("B0370ABCDE"));
+                    Assert.True(program.Until(() => program.Get<List<int>>("zdt_L_BrakeCourseData").Count == 2));
+                    Assert.Equal("保存成功！", program.Answer(() => program.Click("button16")));
+                    file = Directory.GetFiles(folder, "zdt_*.ini").Max();
+                    Assert.Equal("360,370,", INI.ReadIni("制动台过程数据", "左制动", file));
+                    Assert.Equal("350,", INI.ReadIni("制动台过程数据", "右制动", file));
                 }
             }
             finally

@@ -461,8 +461,8 @@ namespace SingleMachineInstrument
 
         private void button17_Click(object sender, EventArgs e)
         {
-            // The loop length is the larger of the two buffer counts, so it assumes both sides
-            // recorded the same number of samples.
+            // The loop length is the larger of the two buffer counts; the shorter side stops at
+            // its own count.
             int Length = zdt_L_BrakeCourseData.Count > zdt_R_BrakeCourseData.Count ? zdt_L_BrakeCourseData.Count : zdt_R_BrakeCourseData.Count;
             if (Length > 0)
             {
@@ -470,8 +470,10 @@ namespace SingleMachineInstrument
                 chart_zdt_CourseData.Series["右"].Points.Clear();
                 for (int i = 0; i < Length; i++)
                 {
-                    chart_zdt_CourseData.Series["左"].Points.Add(new double[] { zdt_L_BrakeCourseData[i] });
-                    chart_zdt_CourseData.Series["右"].Points.Add(new double[] { zdt_R_BrakeCourseData[i] });
+                    if (i < zdt_L_BrakeCourseData.Count)
+                        chart_zdt_CourseData.Series["左"].Points.Add(new double[] { zdt_L_BrakeCourseData[i] });
+                    if (i < zdt_R_BrakeCourseData.Count)
+                        chart_zdt_CourseData.Series["右"].Points.Add(new double[] { zdt_R_BrakeCourseData[i] });
                 }
                 MessageBox.Show("绘制结束", "提示");
             }
@@ -489,7 +491,7 @@ namespace SingleMachineInstrument
             {
                 // The samples are joined into one comma-separated value per side. For example, 12,
                 // 15 and 20 give "12,15,20,". Each key holds a whole curve.
-                for (int i = 0; i < Length; i++) { zdt_s = zdt_s + zdt_L_BrakeCourseData[i].ToString() + ","; zds_y = zds_y + zdt_R_BrakeCourseData[i].ToString() + ","; }
+                for (int i = 0; i < Length; i++) { if (i < zdt_L_BrakeCourseData.Count) zdt_s = zdt_s + zdt_L_BrakeCourseData[i].ToString() + ","; if (i < zdt_R_BrakeCourseData.Count) zds_y = zds_y + zdt_R_BrakeCourseData[i].ToString() + ","; }
                 // The file name carries a timestamp to the second, so two saves within the same
                 // second write into the same file.
                 String zdt_FileName = Application.StartupPath + "\\过程数据\\zdt_" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".ini";

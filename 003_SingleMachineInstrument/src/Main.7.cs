@@ -613,8 +613,10 @@ namespace SingleMachineInstrument
                 chart_zdt_CourseData.Series["右"].Points.Clear();
                 for (int mm = 0; mm < MaxPulsecount; mm++)
                 {
-                    chart_zdt_CourseData.Series["左"].Points.Add(new double[] { zdt_L_BrakeCourseData[mm] });
-                    chart_zdt_CourseData.Series["右"].Points.Add(new double[] { zdt_R_BrakeCourseData[mm] });
+                    if (mm < zdt_L_BrakeCourseData.Count)
+                        chart_zdt_CourseData.Series["左"].Points.Add(new double[] { zdt_L_BrakeCourseData[mm] });
+                    if (mm < zdt_R_BrakeCourseData.Count)
+                        chart_zdt_CourseData.Series["右"].Points.Add(new double[] { zdt_R_BrakeCourseData[mm] });
                 }
                 MessageBox.Show("绘制结束", "提示");
             }
@@ -641,8 +643,10 @@ namespace SingleMachineInstrument
                 {
                     // Each value is followed by a comma, so three samples are stored as
                     // "12,15,20,".
-                    L_Data = L_Data + zdt_L_BrakeCourseData[mm].ToString() + ",";
-                    R_Data = R_Data + zdt_R_BrakeCourseData[mm].ToString() + ",";
+                    if (mm < zdt_L_BrakeCourseData.Count)
+                        L_Data = L_Data + zdt_L_BrakeCourseData[mm].ToString() + ",";
+                    if (mm < zdt_R_BrakeCourseData.Count)
+                        R_Data = R_Data + zdt_R_BrakeCourseData[mm].ToString() + ",";
                 }
                 // The file goes into the 过程数据 folder under the startup path and is named from the
                 // current time.
