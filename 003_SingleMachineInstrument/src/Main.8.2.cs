@@ -275,15 +275,15 @@ namespace SingleMachineInstrument
 				for (int i = 0; i < MAX_Lenth; i++) {
 					// The strings start as null, and null concatenation yields the text alone, so
 					// each key ends up like "12,15,18," with a trailing comma.
-					LFbrakeCourse += pb_LFbrakeCourseData[i].ToString() + ",";
-					RFbrakeCourse += pb_RFbrakeCourseData[i].ToString() + ",";
-					LBbrakeCourse += pb_LBbrakeCourseData[i].ToString() + ",";
-					RBbrakeCourse += pb_RBbrakeCourseData[i].ToString() + ",";
+					if (i < pb_LFbrakeCourseData.Count) LFbrakeCourse += pb_LFbrakeCourseData[i].ToString() + ",";
+					if (i < pb_RFbrakeCourseData.Count) RFbrakeCourse += pb_RFbrakeCourseData[i].ToString() + ",";
+					if (i < pb_LBbrakeCourseData.Count) LBbrakeCourse += pb_LBbrakeCourseData[i].ToString() + ",";
+					if (i < pb_RBbrakeCourseData.Count) RBbrakeCourse += pb_RBbrakeCourseData[i].ToString() + ",";
 
-					LFweightCourse += pb_LFweightCourseData[i].ToString() + ",";
-					RFweightCourse += pb_RFweightCourseData[i].ToString() + ",";
-					LBweightCourse += pb_LBweightCourseData[i].ToString() + ",";
-					RBweightCourse += pb_RBweightCourseData[i].ToString() + ",";
+					if (i < pb_LFweightCourseData.Count) LFweightCourse += pb_LFweightCourseData[i].ToString() + ",";
+					if (i < pb_RFweightCourseData.Count) RFweightCourse += pb_RFweightCourseData[i].ToString() + ",";
+					if (i < pb_LBweightCourseData.Count) LBweightCourse += pb_LBweightCourseData[i].ToString() + ",";
+					if (i < pb_RBweightCourseData.Count) RBweightCourse += pb_RBweightCourseData[i].ToString() + ",";
 				}
 
 				// The file name carries the time to the second. Two saves within the same second
