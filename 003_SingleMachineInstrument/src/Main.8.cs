@@ -32,21 +32,21 @@ namespace SingleMachineInstrument
                     // and goes through short.Parse, so a missing or non-numeric key throws before
                     // any ratio is stored.
                     if (combox_Road.Text.Trim() == "左前制动")
-                        PB_Ratio[0] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("1", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前制动零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[0] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[0], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前制动零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "右前制动")
-                        PB_Ratio[1] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("2", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前制动零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[1] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[1], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前制动零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "左后制动")
-                        PB_Ratio[2] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("3", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后制动零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[2] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[2], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后制动零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "右后制动")
-                        PB_Ratio[3] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("4", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后制动零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[3] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[3], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后制动零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "左前轮重")
-                        PB_Ratio[4] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("5", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前轮重零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[4] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[4], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左前轮重零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "右前轮重")
-                        PB_Ratio[5] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("6", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前轮重零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[5] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[5], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右前轮重零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "左后轮重")
-                        PB_Ratio[6] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("7", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后轮重零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[6] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[6], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "左后轮重零点", "./InstrumentConfig.ini")));
                     else if (combox_Road.Text.Trim() == "右后轮重")
-                        PB_Ratio[7] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal("8", InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后轮重零点", "./InstrumentConfig.ini")));
+                        PB_Ratio[7] = (float.Parse(TextBox_BdValue.Text.Trim())) / (ChannelSignal(PB_USchannel[7], InstrumentReciveData) - short.Parse(INI.ReadIni("平板制动", "右后轮重零点", "./InstrumentConfig.ini")));
                 }
 
                 // This switch runs even when no instrument data has arrived. In that case the
@@ -408,15 +408,15 @@ namespace SingleMachineInstrument
                     switch (comboBox_zb_DemarcateIteam.Text.Trim())
                     {
                         case "左板":
-                            PB_Ratio[0] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal("1", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[0] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal(PB_USchannel[0], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "左板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "左板Ratio", PB_Ratio[0].ToString().Trim());
                             break;
                         case "右板":
-                            PB_Ratio[1] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal("2", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "右板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[1] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal(PB_USchannel[1], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "右板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "右板Ratio", PB_Ratio[1].ToString().Trim());
                             break;
                         case "前板":
-                            PB_Ratio[2] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal("3", InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "前板零点", "./InstrumentConfig.ini")));
+                            PB_Ratio[2] = (float.Parse(comboBox_zb_Demarcate_Value.Text.Trim())) / (ChannelSignal(PB_USchannel[2], InstrumentReciveData) - short.Parse(INI.ReadIni("整备质量", "前板零点", "./InstrumentConfig.ini")));
                             INI.WriteIni("整备质量", "前板Ratio", PB_Ratio[2].ToString().Trim());
                             break;
                         // Reached only when data exists and no known plate is selected.
