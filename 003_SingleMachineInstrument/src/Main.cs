@@ -17,9 +17,10 @@ namespace SingleMachineInstrument
         public void initial()
         {
             #region 加载仪表配置文件配置信息
-            // With the empty catch below, the first value that fails to parse ends loading at that
-            // point. Later settings keep their designer values and setUseMeter(false) is not
-            // reached. An empty key fails too, since Int16 and float parsing of "" throws.
+            // With the catch below, the first value that fails to parse ends loading at that
+            // point and a message is shown. Later settings keep their designer values and
+            // setUseMeter(false) is not reached. An empty key fails too, since Int16 and float
+            // parsing of "" throws.
             try
             {
                 panel4.Size = new System.Drawing.Size(tabControl1.Width, groupBox2.Height + ToolStrip1.Height);
@@ -402,9 +403,9 @@ namespace SingleMachineInstrument
                 // This line is reached only when every setting above parsed without error.
                 setUseMeter(false);
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show("加载配置文件失败:" + ex.Message);
             }
         }
 
