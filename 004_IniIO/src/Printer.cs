@@ -81,8 +81,10 @@ namespace IniIO
             {
                 Printnumber = ptNumber;
                 report.ReportPath = ReportPath;
-                // Data sources accumulate on the report; calling this twice with the same report
-                // adds a second source.
+                // A data source with the same name is replaced, so calling this twice with the same
+                // report keeps only the newest source.
+                foreach (ReportDataSource old in report.DataSources.Where(d => d.Name == rds.Name).ToList())
+                    report.DataSources.Remove(old);
                 report.DataSources.Add(rds); 
                 report.Refresh();
                 m_streams = new List<Stream>();
