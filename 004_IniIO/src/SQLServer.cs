@@ -478,7 +478,7 @@ namespace IniIO
                     else
                     {
                         int temp = Convert.ToInt16(DataSetlsh.Tables[0].Rows[i]["lsh"].ToString().Substring(16, 4));
-                        j = Convert.ToInt16(DataSetlsh.Tables[0].Rows[i]["lsh"].ToString().Substring(14, 4)) >= j ? temp : j;
+                        j = temp >= j ? temp : j;
                     }
                 }
                 return j = j + 1;
@@ -512,7 +512,7 @@ namespace IniIO
                     else
                     {
                         int temp = Convert.ToInt16(DataSetlsh.Tables[tableName].Rows[i]["lsh"].ToString().Substring(16, 4));
-                        j = Convert.ToInt16(DataSetlsh.Tables[tableName].Rows[i]["lsh"].ToString().Substring(14, 4)) >= j ? temp : j;
+                        j = temp >= j ? temp : j;
                     }
                 }
                 return j = j + 1;
