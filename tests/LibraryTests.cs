@@ -148,6 +148,7 @@ namespace Tests
         {
             // 36 km/h is 10000 mm/s; a 200 mm roller with 100 pulses a turn gives 6.283 mm a pulse.
             Assert.Equal(1591.5, TypeConvter.StrSpeedToHz("36", "200", "100"), 0);
+            Assert.Equal(1591.5, TypeConvter.StrSpeedToHz("36", "200.0", "100"), 0);
             Assert.Equal(0, TypeConvter.StrSpeedToHz("36", "两百", "100"));
         }
 

@@ -60,7 +60,7 @@ namespace IniIO
                 {
                     Pulse = "0.1";
                 }
-                float distance = Convert.ToInt32(Diamter) * 3.1415925f / Convert.ToInt32(Pulse);
+                float distance = Convert.ToSingle(Diamter) * 3.1415925f / Convert.ToSingle(Pulse);
                 //将速度由公里/小时转换为米/秒
                 float hertz = ((float)(Convert.ToSingle(Speed) / 3.6 * 1000 / distance));
                 return hertz;
