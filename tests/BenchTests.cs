@@ -14,9 +14,9 @@ namespace Tests
 {
     /// <summary>
     /// Bench mode of the side-slip, speed, wheel-load, suspension, plate, curb-weight and
-    /// motorcycle benches (J19–J25), run locked with the bench type and protocol of the ini: the
-    /// test plays the instrument's ASCII side, checks each command the program sends, answers as
-    /// the bench does and checks what the bench's page shows.
+    /// motorcycle benches, run locked with the bench type and protocol of the ini: the test plays
+    /// the instrument's ASCII side, checks each command the program sends, answers as the bench
+    /// does and checks what the bench's page shows.
     /// </summary>
     [Collection("working folder")]
     public class BenchTests
@@ -66,7 +66,7 @@ namespace Tests
             return program.Get<Control>(name).BackColor;
         }
 
-        #region J19 side-slip
+        #region side-slip
 
         /// <summary>Controls of other pages that the side-slip parser once coloured.</summary>
         private static readonly string[] NotSideSlip = { "button36", "button39", "label1", "label14", "label15" };
@@ -104,7 +104,7 @@ namespace Tests
 
         #endregion
 
-        #region J20 speed
+        #region speed
 
         [Fact]
         public void SpeedIsShownWithItsFrequencyAndThePhotoCellOnTheSpeedPage()
@@ -137,7 +137,7 @@ namespace Tests
 
         #endregion
 
-        #region J21 wheel-load
+        #region wheel-load
 
         [Fact]
         public void WheelLoadWeightsTheirSumPhotoCellsAndRawValueShowOnTheWheelLoadPage()
@@ -168,7 +168,7 @@ namespace Tests
 
         #endregion
 
-        #region J22 suspension
+        #region suspension
 
         [Fact]
         public void SuspensionCommandsLiveLoadsStateAndPhotoCellsShowOnTheSuspensionPage()
@@ -195,7 +195,7 @@ namespace Tests
 
         #endregion
 
-        #region J23 plate
+        #region plate
 
         [Fact]
         public void APlateRunIsRecordedUntilTheBrakesAreReleasedThenDrawnSavedAndLoaded()
@@ -275,7 +275,7 @@ namespace Tests
 
         #endregion
 
-        #region J24 curb weight
+        #region curb weight
 
         [Fact]
         public void CurbWeightCommandsWeightsAndAllPhotoCellChannelsShowOnTheCurbWeightPage()
@@ -333,7 +333,7 @@ namespace Tests
 
         #endregion
 
-        #region J25 motorcycle
+        #region motorcycle
 
         [Fact]
         public void MotorcycleCommandsLiveReadingsChartResultAndLedPrompts()

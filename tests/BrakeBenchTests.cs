@@ -61,7 +61,7 @@ namespace Tests
             }, click);
         }
 
-        #region J16 manual commands and live values
+        #region manual commands and live values
 
         [Fact]
         public void InProtocol0AMotorButtonSendsItsCommandAndLogsTheEcho()
@@ -137,7 +137,7 @@ namespace Tests
 
         #endregion
 
-        #region J16 test runs, curves and files
+        #region test runs, curves and files
 
         [Fact]
         public void AProtocol1RunRecordsTheCourseWhileTheRollersRunAndShowsTheMaxima()
@@ -251,7 +251,7 @@ namespace Tests
 
         #endregion
 
-        #region J17 third-roller slip unit
+        #region third-roller slip unit
 
         [Fact]
         public void TheSlipUnitModeSetsTheSlipValueAt9600BaudAndShowsTheUnitsAnswer()
@@ -298,7 +298,7 @@ namespace Tests
 
         #endregion
 
-        #region J18 polling
+        #region polling
 
         [Fact]
         public void ThePhotoCellPollingBoxAsksEveryTickAndTheReplyNamesAllSixCells()

@@ -45,7 +45,7 @@ namespace Tests
             return form => form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == result.ToString()).PerformClick();
         }
 
-        #region J3 port
+        #region port
 
         [Fact]
         public void ThePortSettingOfTheIniIsShownOpenedSavedAndClosed()
@@ -81,7 +81,7 @@ namespace Tests
 
         #endregion
 
-        #region J5 live AD and forces
+        #region live AD and forces
 
         [Fact]
         public void ReadingTheADShowsTenChannelsAsCountsOrAsVolts()
@@ -160,7 +160,7 @@ namespace Tests
 
         #endregion
 
-        #region J6 speed
+        #region speed
 
         [Fact]
         public void ReadingTheLivePulsesShowsTheFourChannelsTheLineSpeedsAndTheTurns()
@@ -219,7 +219,7 @@ namespace Tests
 
         #endregion
 
-        #region J7 switches and remote keys
+        #region switches and remote keys
 
         [Fact]
         public void ReadingTheSwitchesShowsThePhotoCellsTheRelaysAndTheKey()
@@ -256,7 +256,7 @@ namespace Tests
 
         #endregion
 
-        #region J8 channel assignment
+        #region channel assignment
 
         [Fact]
         public void TheBrakeBenchChannelsAreReadIntoTheirBoxesAndWrittenBack()
@@ -311,7 +311,7 @@ namespace Tests
 
         #endregion
 
-        #region J9 K, zero, clear, calibration
+        #region K, zero, clear, calibration
 
         [Fact]
         public void TheChannelCoefficientsAreReadIntoTheKBoxes()
