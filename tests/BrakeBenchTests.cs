@@ -199,7 +199,7 @@ namespace Tests
         public void AProtocol0CourseIsSavedInTheProcessDataFolderAndLoadedBackIntoTheChart()
         {
             // The build makes the folder beside the program; the test host runs it from its own folder.
-            Assert.True(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace("/tests/bin/", "/003_SingleMachineInstrument/bin/"), "过程数据")));
+            Assert.True(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace("/tests/bin/", "/SingleMachineInstrument/bin/"), "过程数据")));
             string folder = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "过程数据")).FullName;
             try
             {

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the two kernel32 calls that 004_IniIO/src/INI.cs makes, WritePrivateProfileStringW
+ * Stand-in for the two kernel32 calls that IniIO/src/INI.cs makes, WritePrivateProfileStringW
  * and GetPrivateProfileStringW, which do not exist off Windows. Built by IniIO.csproj with gcc as
  * libkernel32.so beside the program, where Mono's DllImport("kernel32") finds it.
  * Strings arrive as UTF-16 (CharSet.Unicode); INI files are read and written as UTF-8.
