@@ -68,20 +68,20 @@ namespace SingleMachineInstrument
             {
                 // Each channel must parse as a byte from 0 to 255. Anything else goes to the
                 // message box below.
-                byte num1 = Convert.ToByte(this.comboBox_Relay_zdt_up.Text.Trim());
-                byte num2 = Convert.ToByte(this.comboBox_Relay_zdt_dwon.Text.Trim());
-                byte num3 = Convert.ToByte(this.comboBox_Relay_zdt_L_motor.Text.Trim());
-                byte num4 = Convert.ToByte(this.comboBox_Relay_zdt_R_motor.Text.Trim());
-                byte num5 = Convert.ToByte(this.comboBox_Relay_zdt_YY_up100.Text.Trim());
-                byte num6 = Convert.ToByte(this.comboBox_Relay_zdt_YY_up40.Text.Trim());
-                byte num7 = Convert.ToByte(this.comboBox_Relay_zdt_YY_dwon.Text.Trim());
-                ContrlCmd.SetMachine_SetAirUp_Num[5] = num1;
-                ContrlCmd.SetMachine_SetAirtDown_Num[5] = num2;
-                ContrlCmd.SetMachine_SetStart_LMotor_Num[5] = num3;
-                ContrlCmd.SetMachine_SetStart_RMotor_Num[5] = num4;
-                ContrlCmd.SetMachine_SetMachine_YYUp_100_Num[5] = num5;
-                ContrlCmd.SetMachine_SetMachine_YYUp_40_Num[5] = num6;
-                ContrlCmd.SetMachine_SetMachine_YYDown_Num[5] = num7;
+                byte airUp = Convert.ToByte(this.comboBox_Relay_zdt_up.Text.Trim());
+                byte airDown = Convert.ToByte(this.comboBox_Relay_zdt_dwon.Text.Trim());
+                byte leftMotor = Convert.ToByte(this.comboBox_Relay_zdt_L_motor.Text.Trim());
+                byte rightMotor = Convert.ToByte(this.comboBox_Relay_zdt_R_motor.Text.Trim());
+                byte liftUp100 = Convert.ToByte(this.comboBox_Relay_zdt_YY_up100.Text.Trim());
+                byte liftUp40 = Convert.ToByte(this.comboBox_Relay_zdt_YY_up40.Text.Trim());
+                byte liftDown = Convert.ToByte(this.comboBox_Relay_zdt_YY_dwon.Text.Trim());
+                ContrlCmd.SetMachine_SetAirUp_Num[5] = airUp;
+                ContrlCmd.SetMachine_SetAirtDown_Num[5] = airDown;
+                ContrlCmd.SetMachine_SetStart_LMotor_Num[5] = leftMotor;
+                ContrlCmd.SetMachine_SetStart_RMotor_Num[5] = rightMotor;
+                ContrlCmd.SetMachine_SetMachine_YYUp_100_Num[5] = liftUp100;
+                ContrlCmd.SetMachine_SetMachine_YYUp_40_Num[5] = liftUp40;
+                ContrlCmd.SetMachine_SetMachine_YYDown_Num[5] = liftDown;
                 this.Sendmcu(ContrlCmd.SetMachine_SetAirUp_Num, this.richTextBox_ConfigShowMsg, "设置制动台气囊举升继电器通道", true);
                 this.Sendmcu(ContrlCmd.SetMachine_SetAirtDown_Num, this.richTextBox_ConfigShowMsg, "设置制动台气囊下降继电器通道", true);
                 this.Sendmcu(ContrlCmd.SetMachine_SetStart_LMotor_Num, this.richTextBox_ConfigShowMsg, "设置制动台左电机启动继电器通道", true);
@@ -106,20 +106,19 @@ namespace SingleMachineInstrument
         {
             // Unlike the brake handler, this has no try block, so a non-numeric or out-of-range
             // channel throws out of the click handler.
-            byte num = Convert.ToByte(this.comboBox_Relay_cht_backdcf.Text.Trim());
-            ContrlCmd.SetMachine_SetMachine_BackDCF_Num[5] = num;
+            ContrlCmd.SetMachine_SetMachine_BackDCF_Num[5] = Convert.ToByte(this.comboBox_Relay_cht_backdcf.Text.Trim());
             this.Sendmcu(ContrlCmd.SetMachine_SetMachine_BackDCF_Num, this.richTextBox_ConfigShowMsg, "设置侧滑台继电器通道", true);
             this.Sendmcu(ContrlCmd.ParameterSolidify, this.richTextBox_ConfigShowMsg, "参数固化", true);
         }
 
         private void button_sdt_Relay_set_Click(object sender, EventArgs e)
         {
-            byte num1 = Convert.ToByte(this.comboBox_Relay_sdt_airup.Text.Trim());
-            byte num2 = Convert.ToByte(this.comboBox_Relay_sdt_airdwon.Text.Trim());
+            byte airUp = Convert.ToByte(this.comboBox_Relay_sdt_airup.Text.Trim());
+            byte airDown = Convert.ToByte(this.comboBox_Relay_sdt_airdwon.Text.Trim());
             // The speed bench writes into the same frames as the brake bench airbag channels, so
             // whichever handler ran last decides what those buffers hold.
-            ContrlCmd.SetMachine_SetAirUp_Num[5] = num1;
-            ContrlCmd.SetMachine_SetAirtDown_Num[5] = num2;
+            ContrlCmd.SetMachine_SetAirUp_Num[5] = airUp;
+            ContrlCmd.SetMachine_SetAirtDown_Num[5] = airDown;
             this.Sendmcu(ContrlCmd.SetMachine_SetAirUp_Num, this.richTextBox_ConfigShowMsg, "设置速度台气囊举升继电器通道", true);
             this.Sendmcu(ContrlCmd.SetMachine_SetAirtDown_Num, this.richTextBox_ConfigShowMsg, "设置速度台气囊下降继电器通道", true);
             this.Sendmcu(ContrlCmd.ParameterSolidify, this.richTextBox_ConfigShowMsg, "参数固化", true);
@@ -139,11 +138,11 @@ namespace SingleMachineInstrument
 
         private void button_xjt_Relay_set_Click(object sender, EventArgs e)
         {
-            byte num1 = Convert.ToByte(this.combobox_xjt_Relay_L_motor.Text.Trim());
-            byte num2 = Convert.ToByte(this.combobox_xjt_Relay_R_motor.Text.Trim());
+            byte leftMotor = Convert.ToByte(this.combobox_xjt_Relay_L_motor.Text.Trim());
+            byte rightMotor = Convert.ToByte(this.combobox_xjt_Relay_R_motor.Text.Trim());
             // These are the same frames the brake bench motor channels use. The last writer wins.
-            ContrlCmd.SetMachine_SetStart_LMotor_Num[5] = num1;
-            ContrlCmd.SetMachine_SetStart_RMotor_Num[5] = num2;
+            ContrlCmd.SetMachine_SetStart_LMotor_Num[5] = leftMotor;
+            ContrlCmd.SetMachine_SetStart_RMotor_Num[5] = rightMotor;
             this.Sendmcu(ContrlCmd.SetMachine_SetStart_LMotor_Num, this.richTextBox_ConfigShowMsg, "设置悬架台左电机继电器通道", true);
             this.Sendmcu(ContrlCmd.SetMachine_SetStart_RMotor_Num, this.richTextBox_ConfigShowMsg, "设置悬架台右电机继电器通道", true);
             this.Sendmcu(ContrlCmd.ParameterSolidify, this.richTextBox_ConfigShowMsg, "参数固化", true);
@@ -157,10 +156,10 @@ namespace SingleMachineInstrument
 
         private void button_all_gd_set_Click(object sender, EventArgs e)
         {
-            byte num1 = Convert.ToByte(this.combobox_all_Relay_gd_dw1.Text.Trim());
-            byte num2 = Convert.ToByte(this.combobox_all_Relay_gd_dw2.Text.Trim());
-            ContrlCmd.SetUse_gd_DW1[5] = num1;
-            ContrlCmd.SetUse_gd_DW2[5] = num2;
+            byte positionCell1 = Convert.ToByte(this.combobox_all_Relay_gd_dw1.Text.Trim());
+            byte positionCell2 = Convert.ToByte(this.combobox_all_Relay_gd_dw2.Text.Trim());
+            ContrlCmd.SetUse_gd_DW1[5] = positionCell1;
+            ContrlCmd.SetUse_gd_DW2[5] = positionCell2;
             this.Sendmcu(ContrlCmd.SetUse_gd_DW1, this.richTextBox_ConfigShowMsg, "设置到位光电1使用通道", true);
             this.Sendmcu(ContrlCmd.SetUse_gd_DW2, this.richTextBox_ConfigShowMsg, "设置到位光电2使用通道", true);
             this.Sendmcu(ContrlCmd.ParameterSolidify, this.richTextBox_ConfigShowMsg, "参数固化", true);
@@ -177,51 +176,51 @@ namespace SingleMachineInstrument
         {
             // 255 stays in place when the combo text matches no listed rate or frequency, and that
             // 255 is then sent as is.
-            byte num1 = byte.MaxValue;
-            byte num2 = byte.MaxValue;
+            byte baudCode = byte.MaxValue;
+            byte frequencyCode = byte.MaxValue;
             // Each baud rate maps to a code from 0 to 4 in ascending order of speed. For example,
             // 38400 becomes 2.
             switch (this.comboBox_Ctl_serial_use_buadrate.Text)
             {
                 case "9600":
-                    num1 = (byte)0;
+                    baudCode = 0;
                     break;
                 case "19200":
-                    num1 = (byte)1;
+                    baudCode = 1;
                     break;
                 case "38400":
-                    num1 = (byte)2;
+                    baudCode = 2;
                     break;
                 case "57600":
-                    num1 = (byte)3;
+                    baudCode = 3;
                     break;
                 case "115200":
-                    num1 = (byte)4;
+                    baudCode = 4;
                     break;
             }
             // Sampling frequencies map in descending order. 100 becomes 0 and 10 becomes 4.
             switch (this.comboBox_Ctl_Mcu_sampling_Frequency.Text)
             {
                 case "100":
-                    num2 = (byte)0;
+                    frequencyCode = 0;
                     break;
                 case "50":
-                    num2 = (byte)1;
+                    frequencyCode = 1;
                     break;
                 case "40":
-                    num2 = (byte)2;
+                    frequencyCode = 2;
                     break;
                 case "20":
-                    num2 = (byte)3;
+                    frequencyCode = 3;
                     break;
                 case "10":
-                    num2 = (byte)4;
+                    frequencyCode = 4;
                     break;
             }
             // In these frames the value byte sits three positions from the end of the frame.
-            ContrlCmd.SetContrlParameter_baudrate[ContrlCmd.SetContrlParameter_baudrate.Length - 3] = num1;
+            ContrlCmd.SetContrlParameter_baudrate[ContrlCmd.SetContrlParameter_baudrate.Length - 3] = baudCode;
             ContrlCmd.SetContrlParameter_ProtocolVersion[ContrlCmd.SetContrlParameter_baudrate.Length - 3] = Convert.ToByte(this.comboBox_Ctl_serial_use_prototcol.Text.Trim());
-            ContrlCmd.SetContrlParameter_SamplingFrequency[ContrlCmd.SetContrlParameter_SamplingFrequency.Length - 3] = num2;
+            ContrlCmd.SetContrlParameter_SamplingFrequency[ContrlCmd.SetContrlParameter_SamplingFrequency.Length - 3] = frequencyCode;
             this.Sendmcu(ContrlCmd.SetContrlParameter_baudrate, this.richTextBox_ConfigShowMsg, "设置仪表波特率", true);
             this.Sendmcu(ContrlCmd.SetContrlParameter_ProtocolVersion, this.richTextBox_ConfigShowMsg, "设置仪表协议版本", true);
             this.Sendmcu(ContrlCmd.SetContrlParameter_SamplingFrequency, this.richTextBox_ConfigShowMsg, "设置仪表采样频率", true);
@@ -387,25 +386,25 @@ namespace SingleMachineInstrument
             switch (this.DeviceType)
             {
                 case "制动检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)0;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 0;
                     break;
                 case "速度检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)1;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 1;
                     break;
                 case "侧滑检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)2;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 2;
                     break;
                 case "轮重检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)3;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 3;
                     break;
                 case "悬架检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)5;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 5;
                     break;
                 case "平板检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)6;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 6;
                     break;
                 case "整备质量检验台":
-                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = (byte)4;
+                    ContrlCmd.RegainDefaultParameter[ContrlCmd.RegainDefaultParameter.Length - 3] = 4;
                     break;
             }
             // 255 marks that no device type matched, and in that case nothing is sent. This

@@ -463,11 +463,10 @@ namespace SingleMachineInstrument
         /// </summary>
         public byte ByteNot(byte[] array)
         {
-            byte num = 0;
+            byte sum = 0;
             for (int index = 0; index < array.Length - 2; ++index)
-                num += array[index];
-            int num2 = ~(int)num;
-            return (byte)((uint)(byte)num2 + 1U);
+                sum += array[index];
+            return (byte)(~sum + 1);
         }
 
         public void Sendmcu(byte[] array, RichTextBox richtextbox, string CmdDiscription, bool JY)
