@@ -19,12 +19,9 @@ namespace SingleMachineInstrument
 
 		private void button67_Click(object sender, EventArgs e)
 		{
-			string str;
-			str = this.ProtocolVersion;
-
 			// Only protocol version "5" starts a measurement here. Any other version makes this
 			// click do nothing at all.
-			if ((str == "5"))
+			if ((this.ProtocolVersion == "5"))
 			{
 				// Runs thd_MeaurseProcess on a separate thread with "ZD3" as its argument.
 				// IsBackground means this thread does not keep the process alive once the form
