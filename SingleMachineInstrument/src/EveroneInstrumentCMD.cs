@@ -3,7 +3,7 @@ namespace SingleMachineInstrument
     /// <summary>
     /// 各检验台仪表的ASCII命令(锁定状态下由 Main.SendInstrument 发送)。
     /// 格式: 两字母台体前缀(ZD制动/摩托车, SD速度, CH侧滑, LZ轮重, XJ悬架, PB平板, ZB整备质量) + 命令字母 + 'E'。
-    /// 仪表回显5字节: 协议0为 前缀+字母+"ER"，协议1为 前缀+字母+"RE"，命令字母取自 Main_F.cs 对回显的解析；
+    /// 仪表回显5字节: 协议0为 前缀+字母+"ER"，协议1为 前缀+字母+"RE"，命令字母取自 Main.ReplyParser.cs 对回显的解析；
     /// 没有回显可查的查询命令取所要数据帧的类型字母(G光电, L轮重, W轴重, N实时, Y/E一轴/二轴结果)，
     /// d/t 为开始/停止实时数据(与 "ZDdE"/"ZDtE" 一致)，J 为读取检测结果。
     /// </summary>

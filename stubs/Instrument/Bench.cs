@@ -1,7 +1,7 @@
 // Stand-in for the instrument (the MCU on the serial line), used to try the program without the device.
 // Bench: the bench-mode side. In bench mode the program sends ASCII commands (EveroneInstrumentCMD.cs:
 // two-letter bench prefix, a letter, 'E'; the max-brake frames ZDL/ZDR hi lo 'E'; the slip unit's
-// "HY" v 'E') and Main_F.cs's thd_Analysis reads the replies by bench type and protocol version. The
+// "HY" v 'E') and Main.ReplyParser.cs's thd_Analysis reads the replies by bench type and protocol version. The
 // stand-in answers in the protocol version it holds as its control parameter (sub 06, name 02, set
 // through 0x2A). Live values come from the values file; real-time commands start and stop a stream,
 // and the frames the device sends unasked go out while the values file gives them.

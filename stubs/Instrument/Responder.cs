@@ -1,7 +1,7 @@
 // Stand-in for the instrument (the MCU on the serial line), used to try the program without the device.
 // Responder: cuts the program's frames out of the byte stream and answers them as the instrument
 // (the ASCII bench commands in Bench.cs). Requests: 02 | code | n | payload(n) | checksum | 03 (ContrlCmd.cs); replies: 06 | code | n |
-// payload(n) | checksum | 03 (Main_F.cs thd_Analysis). 0x2A/0x2B payloads: sub-command, name code,
+// payload(n) | checksum | 03 (Main.ReplyParser.cs thd_Analysis). 0x2A/0x2B payloads: sub-command, name code,
 // value. Live readings come from the values file, read again whenever it changes.
 using System;
 using System.Collections.Generic;
@@ -148,7 +148,7 @@ namespace Instrument
             (5, 1) => 1,                                    // LED shown or not
             (5, 2 or 3) => 16,                              // LED rows, GB2312 at 5..20
             (6, 7) => 4,                                    // low-pass filter K
-            // LeftHYZ/RightHYZ (5, 6) are set in one byte, but Main.15.cs reads 16 bits at len-4.
+            // LeftHYZ/RightHYZ (5, 6) are set in one byte, but Main.ReplyDispatcher.cs reads 16 bits at len-4.
             (6, 5 or 6 or 9 or 0x0A or 0x0B or 0x0F or 0x10 or 0x11) => 2,
             (6, >= 1 and <= 0x12) => 1,
             _ => 0,

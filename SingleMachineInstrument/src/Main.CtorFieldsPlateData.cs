@@ -538,7 +538,7 @@ namespace SingleMachineInstrument
         private int frequency = 0, frequency2 = 0, ReceiveHz = 0, ResolveCount = 0, Resolve_Count = 0, timerCount = 0, printflag = 0, RecordFlagCount = 0;
         private int[] hardware_fill = new int[0];
         private byte Instrument_GD1, Instrument_GD2, Instrument_GD3, Instrument_GD4, Instrument_GD5, Instrument_GD6;
-        // label226_action (Main.15.cs): its code map, the slip-test flag, and the launcher that would open the slip-test screen, which nothing provides
+        // label226_action (Main.ReplyDispatcher.cs): its code map, the slip-test flag, and the launcher that would open the slip-test screen, which nothing provides
         private int VersionNo, jzflag;
         private dynamic m;
         #endregion
