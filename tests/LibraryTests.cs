@@ -374,7 +374,7 @@ namespace Tests
             XmlDocOperation.XmlAddNewNodeProperty(ref doc, "仪表/串口", "用途", "制动台");
             XmlDocOperation.XmlUpdateNodeProperty(ref doc, "仪表/串口", "用途", "速度台");
             Assert.Equal("速度台", XmlDocOperation.XmlGetNodeProperty(ref doc, "仪表/串口", "用途"));
-            Assert.Equal("<仪表>\r\n <串口 用途=’速度台’>COM3</串口>\r\n <波特率>9600</波特率>\r\n</仪表>",
+            Assert.Equal("<仪表>\r\n <串口 用途=\"速度台\">COM3</串口>\r\n <波特率>9600</波特率>\r\n</仪表>",
                 XmlDocOperation.FormatText(doc.DocumentElement, "", ""));
             XmlDocOperation.XmlDeleteNodeProperty(ref doc, "仪表/串口", "用途");
             Assert.Equal("未找到该属性", XmlDocOperation.XmlGetNodeProperty(ref doc, "仪表/串口", "用途"));

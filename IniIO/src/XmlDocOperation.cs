@@ -57,7 +57,7 @@ namespace IniIO
         {
             foreach (XmlAttribute attribute in node.Attributes)
             {
-                text += " " + attribute.Name + "=’" + attribute.Value + "’";
+                text += " " + attribute.OuterXml;
             }
         }
         #endregion
@@ -115,7 +115,7 @@ namespace IniIO
         {
             XmlDocument xmlDoc = XmlDoc.ToXmlDocument();
             XmlElement root = xmlDoc.DocumentElement;
-            XmlNode newElem = xmlDoc.CreateElement("element", ElementName, null);
+            XmlNode newElem = xmlDoc.CreateNode("element", ElementName, null);
             newElem.InnerText = InsertNodeContent;
             root.AppendChild(newElem);
 
