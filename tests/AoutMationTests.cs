@@ -28,6 +28,10 @@ namespace Tests
                 BML.WriteSlavedInfoCmd(ref port, write);
                 Assert.Equal(WithCrc(new byte[] { 0x01, 0x06, 0x20, 0x00, 0x00, 0x01 }), ComPortTests.Received(converter));
                 Assert.Equal(8, write.Count);
+
+                com.Close();
+                Assert.Throws<InvalidOperationException>(() => BML.ReadSlavedInfoCmd(ref port, BML.StartHeader, 0x01, 0x03, new List<byte>(), 0));
+                Assert.Throws<InvalidOperationException>(() => AoutMatic.BML.ReadSlavedInfoCmd(ref port, BML.StartHeader, 0x01, 0x03, new List<byte>(), 0));
             }
         }
 

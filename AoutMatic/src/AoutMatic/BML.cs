@@ -54,8 +54,8 @@ namespace AoutMatic
         public static short Contrl_Motor_Stop = 0x0003;
         /// <summary>
         /// Sends slaveaddress, then funccmd and databyte, then a CRC with its high byte
-        /// first. It pauses before and after the write. Every exception is swallowed, so the caller
-        /// gets no sign that the send failed.
+        /// first. It pauses before and after the write. An exception, such as a closed port's,
+        /// reaches the caller.
         /// </summary>
         public static void ReadSlavedInfoCmd(ref SerialPort Com, byte[] startheaher, byte slaveaddress, byte funccmd, List<byte> databyte, byte endding)
         {
@@ -128,6 +128,7 @@ namespace AoutMatic
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>

@@ -41,8 +41,7 @@ namespace AoutMation
         
         /// <summary>
         /// Builds address, function code, optional data and CRC, then writes it with a pause on
-        /// both sides. Any exception, including one from a closed port, is swallowed, so the caller
-        /// gets no sign that nothing was sent.
+        /// both sides. Any exception, including one from a closed port, reaches the caller.
         /// </summary>
         public static  void ReadSlavedInfoCmd(ref SerialPort Com,byte[] startheaher,byte slaveaddress,byte funccmd,List<byte> databyte,byte endding)
         {
@@ -110,6 +109,7 @@ namespace AoutMation
             }
             catch(Exception)
             {
+                throw;
             }
         }
         /// <summary>
