@@ -56,6 +56,17 @@ namespace Tests
             program.Instrument.Write(Bytes(reply));
         }
 
+        /// <summary>
+        /// Lets the parser take what the instrument wrote, then writes a frame that the parser takes
+        /// before the window shows the first.
+        /// </summary>
+        private static void Next(StartedProgram program, params object[] frame)
+        {
+            Thread.Sleep(500);
+            program.Instrument.Write(Bytes(frame));
+            Thread.Sleep(500);
+        }
+
         private static string Text(StartedProgram program, string name)
         {
             return program.Get<Control>(name).Text;
@@ -120,6 +131,7 @@ namespace Tests
                 // 10 m/s on a 100 mm roller with 10 pulses a turn
                 Assert.Equal("318.31", Text(program, "textBox10"));
                 Command(program, "光电通道状态", "SDGE", "SYYNNNNE");
+                Next(program, "SDUER");
                 Assert.True(program.Until(() => Back(program, "textBox_sdtmeter_gd2") == Color.Red));
                 Assert.Equal("Can状态:通讯正常", Text(program, "debug_sate"));
             }
@@ -128,6 +140,7 @@ namespace Tests
                 Command(program, "toolStripButton24", "SDME", "SDTRE");
                 Assert.True(program.Until(() => program.Log.Contains("速度仪表响应:测试状态!SDTRE")));
                 Command(program, "toolStripButton29", "SDdE", "SDT00456 E");
+                Next(program, "SDTRE");
                 Assert.True(program.Until(() => Text(program, "textBox_sdt_SpeedNow") == "45.6" && Back(program, "textBox_sdtmeter_gd2") == Color.Green));
                 Assert.NotEqual(Color.Green, Back(program, "button19"));
                 Command(program, "toolStripButton31", "SDJE", "SM 00455E");
@@ -147,16 +160,17 @@ namespace Tests
                 Command(program, "button28", "LZcE", "LZcER");
                 Assert.True(program.Until(() => program.Log.Contains("仪表清零响应:LZcER")));
                 Command(program, "button37", "LZGE", "G00YNY", 2, "E");
+                Next(program, 0xF0, 0x12, 0x34, 0, 0x11, 0x50);
                 Assert.True(program.Until(() => Text(program, "textBox_lzt_yk") == "2"));
                 Assert.Equal(Color.Red, Back(program, "textBox_lzt_gd1"));
                 Assert.Equal(Color.Green, Back(program, "textBox_lzt_gd2"));
-                program.Instrument.Write(Bytes(0xF0, 0x12, 0x34, 0, 0x11, 0x50));
                 Assert.True(program.Until(() => Text(program, "textBox2") == "2384"));
                 Assert.Equal("1234", Text(program, "textBox_Lzt_Lweight"));
             }
             using (StartedProgram program = Started("轮重检验台", "1"))
             {
                 Command(program, "button37", "LZGE", "G00NYN", 3, "E");
+                Next(program, "LZcER");
                 Assert.True(program.Until(() => Text(program, "textBox_lzt_yk") == "3"));
                 program.Instrument.Write(Bytes("LZ", 0x04, 0xD2, 0x04, 0x7E, 0, 0, 0, 0, "NYNYE"));
                 Assert.True(program.Until(() => Text(program, "textBox2") == "2384"));
@@ -178,6 +192,7 @@ namespace Tests
                 Color wheelLoadClear = Back(program, "button28"), plateLoad = Back(program, "button34");
                 Command(program, "button57", "XJBE", "XJBRE");
                 Assert.True(program.Until(() => program.Log.Contains("仪表响应:XJBRE")));
+                Command(program, "button56", "XJSE", "XJSRE");
                 Assert.StartsWith("XJGE", program.Poll("checkBox_xj_GetSingleGDData"));
                 program.Instrument.Write(Bytes("GYNYNNNE"));
                 program.Get<CheckBox>("checkBox_xj_GetshishiForceData").Checked = true;
@@ -242,6 +257,9 @@ namespace Tests
                 program.Instrument.Write(Bytes("PB", new short[] { 3100, 10, 3200, 20, 3300, 30, 3400, 40, 6300, 30, 6700, 70 }, "YE"));
                 Assert.True(program.Until(() => Text(program, "Pb_Diff") == "30/6300/70/6700"));
                 Assert.True(program.Until(() => Text(program, "textBox_PB_RBbrake") == "40"));
+                // a front axle a little under zero at no load still gets its brake ratio
+                program.Instrument.Write(Bytes("PB", new short[] { -3, 0, 1, 0, 3300, 30, 3400, 40, 6300, 30, 6700, 70 }, "NE"));
+                Assert.True(program.Until(() => Text(program, "PB_BrakingRatioF_edit") == "258.0"));
             }
         }
 

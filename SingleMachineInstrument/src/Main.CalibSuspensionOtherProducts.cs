@@ -163,9 +163,7 @@ namespace SingleMachineInstrument
         }//开右电机
         private void button56_Click(object sender, EventArgs e)
         {
-            // The label says stop both motors, but the command sent is the same XJ_StartRightMotor
-            // as the open-right-motor button.
-            SendInstrument(EveroneInstrumentCMD.XJ_StartRightMotor, richTextBox_ConfigShowMsg, "悬架台停左右电机", true);
+            SendInstrument(EveroneInstrumentCMD.XJ_StopTest, richTextBox_ConfigShowMsg, "悬架台停左右电机", true);
         }//停左右电机
         private void button60_Click(object sender, EventArgs e)
         {

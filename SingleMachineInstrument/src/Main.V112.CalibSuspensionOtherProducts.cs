@@ -156,7 +156,7 @@ namespace SingleMachineInstrument
         /// <param name="e"></param>
         private void button56_Click(object sender, EventArgs e)
         {
-            SendInstrument(EveroneInstrumentCMD.XJ_StartRightMotor
+            SendInstrument(EveroneInstrumentCMD.XJ_StopTest
                      , richTextBox_ConfigShowMsg, "悬架台停左右电机");
         }
         /// <summary>
